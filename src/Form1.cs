@@ -15,8 +15,10 @@ namespace CM_Form_Application
         /// </summary>
         private static bool _skipHierarchyClick = false;
 
-        public Form1()
+        public Form1(FormStartup formStartup)
 		{
+			// Paints the start-up form before InitializeComponent loads the calculator's data.
+			formStartup.Refresh();
 			InitializeComponent();
 			
             // Debug builds get a resizable, centred window with a minimum size so the resize
@@ -38,6 +40,7 @@ namespace CM_Form_Application
                 // Passed as a delegate, so the iteration count is read from Core.Config each time
                 // it is needed, not fixed at construction.
                 debugResize.Iterations = () => Core.Config.resizeLogIterations;
+                debugResize.Attach(this);
             }
 		}
 

@@ -457,5 +457,25 @@ namespace CM_Form_Application
                 this.VisibilityQuestion2();
 			}
 		}
+
+		/// <summary>
+		/// Shows the stat rows of the picked rarity group and hides the others.
+		/// </summary>
+		private void raritySelectionBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			Panel[] groups = { topPanel, upcPanel, celPanel };
+			for (int i = 0; i < groups.Length; i++)
+				groups[i].Visible = i == raritySelectionBox.SelectedIndex;
+		}
+
+		public void VisibilityQuestion1()
+		{
+			question1.Visible = !question1.Visible;
+		}
+
+		public void VisibilityQuestion2()
+		{
+			question2.Visible = !question2.Visible;
+		}
     }
 }

@@ -14,7 +14,7 @@ namespace CM_Form_Application.Core
         /// Lookups return null for any rarity missing from the map. Callers assign the result
         /// straight to BackgroundImage.
         /// </summary>
-        private static readonly IReadOnlyDictionary<RarityItem, Bitmap> _images;
+        private static readonly IReadOnlyDictionary<RarityItem, Bitmap> _images = IconImages.Of<RarityItem>();
 
         public static Bitmap? Load(RarityItem rarity) =>
             _images.TryGetValue(rarity, out var img) ? img : null;
@@ -29,7 +29,7 @@ namespace CM_Form_Application.Core
         /// <summary>
         /// The same contract as RarityIconLoader: an absent element gives null, not an exception.
         /// </summary>
-        private static readonly IReadOnlyDictionary<ElementItem, Bitmap> _images;
+        private static readonly IReadOnlyDictionary<ElementItem, Bitmap> _images = IconImages.Of<ElementItem>();
 
         public static Bitmap? Load(ElementItem element) =>
             _images.TryGetValue(element, out var img) ? img : null;
@@ -44,7 +44,7 @@ namespace CM_Form_Application.Core
         /// <summary>
         /// One map covers both the stat-bonus items and the faction attributes.
         /// </summary>
-        private static readonly IReadOnlyDictionary<AttributeItem, Bitmap> _images;
+        private static readonly IReadOnlyDictionary<AttributeItem, Bitmap> _images = IconImages.Of<AttributeItem>();
 
         public static Bitmap? Load(AttributeItem attribute) =>
             _images.TryGetValue(attribute, out var img) ? img : null;

@@ -61,6 +61,7 @@ namespace CM_Form_Application.Core
             // SizeChanged compares against the real starting state.
             _lastNormalBounds = GetNormalBounds(control);
             _lastState = GetState(control);
+            _control = control;
 
             // These hooks work for both Form and Control
             control.Layout += OnLayout;

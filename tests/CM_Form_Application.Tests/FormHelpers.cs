@@ -1,0 +1,23 @@
+using System.Reflection;
+
+namespace CM_Form_Application.Tests
+{
+    /// <summary>
+    /// Finds a form's controls by name and raises their events as a user's click or hover would.
+    /// </summary>
+    internal static class FormHelpers
+    {
+        public static T Find<T>(this Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static void Raise(this Control control, string method)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(EventArgs)], null)
+                .Invoke(control, [EventArgs.Empty]);
+        }
+
+        public static void ClickOn(this Control control) => control.Raise("OnClick");
+    }
+}
