@@ -1,5 +1,4 @@
 using WindowsFormsControlLibrary1;
-using static CM_Form_Application.GameData.DataTypes.DataTypes;
 
 namespace CM_Form_Application;
 

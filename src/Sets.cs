@@ -201,19 +201,14 @@ public class SetItem : Item, ISet
 
     public double GetValue(int itemsworn, Stat stat)
     {
-        double value = 0;
-        // Entries are already running totals, so adding every entry up to the worn count sums them
-        // again; with 5 in tier 1 and 3 added in tier 2, two pieces give 5 + 8 = 13.
+        // Entries are running totals, so the entry for the worn count holds the whole bonus.
         int target = Math.Min(itemsworn, _CachedSetBonus.Length);
-        for (int i = 0; i < target; i++)
+        if (target > 0 && _CachedSetBonus[target - 1].TryGetValue(stat, out double value))
         {
-            if (_CachedSetBonus[i].ContainsKey(stat))
-            {
-                value += _CachedSetBonus[i][stat];
-            }
+            return value;
         }
 
-        return value;
+        return 0;
     }
 
     public Dictionary<Stat, double> GetBonusByItemsWorn(int count)

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 
 namespace CM_Form_Application
 {
-    public class Tools
+    public static class Tools
     {
         #region not really a tool
 
@@ -86,7 +86,7 @@ namespace CM_Form_Application
         }
         #endregion
 
-        public static string RemoveWhiteSpace(string s)
+        public static string RemoveWhiteSpace(this string s)
         {
             s = Regex.Replace(s, @"\r\n?|\n|\t", "");
             return s;

@@ -23,17 +23,272 @@ namespace WindowsFormsControlLibrary1
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.panel_navigation = new System.Windows.Forms.Panel();
+            this.navigationButton_maidens = new CM_Form_Application.NavigationButton();
+            this.panel_maidens = new System.Windows.Forms.Panel();
+            this.comboBox_maidens = new CM_Form_Application.NoScrollComboBox();
+            this.checkBox_skill_active = new System.Windows.Forms.CheckBox();
+            this.textBox_maidenStats = new System.Windows.Forms.TextBox();
+            this.label_statFilter = new System.Windows.Forms.Label();
+            this.comboBox_statFilter = new CM_Form_Application.NoScrollComboBox();
+            this.comboBox_head = new CM_Form_Application.NoScrollComboBox();
+            this.comboBox_chest = new CM_Form_Application.NoScrollComboBox();
+            this.comboBox_weapon = new CM_Form_Application.NoScrollComboBox();
+            this.comboBox_shield = new CM_Form_Application.NoScrollComboBox();
+            this.comboBox_boots = new CM_Form_Application.NoScrollComboBox();
+            this.comboBox_accessory = new CM_Form_Application.NoScrollComboBox();
+            this.flowLayoutPanel_masteries = new System.Windows.Forms.FlowLayoutPanel();
+            this.label_masteryCount = new System.Windows.Forms.Label();
+            this.button_resetMasteries = new System.Windows.Forms.Button();
+            this.listBox_guardians = new System.Windows.Forms.ListBox();
+            this.numericUpDown_guardianLevel = new CM_Form_Application.NoScrollNumericUpDown();
+            this.textBox_guardianStats = new System.Windows.Forms.TextBox();
+            this.panel_navigation.SuspendLayout();
+            this.panel_maidens.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_guardianLevel)).BeginInit();
             this.SuspendLayout();
+            // 
+            // panel_navigation
+            // 
+            this.panel_navigation.Controls.Add(this.navigationButton_maidens);
+            this.panel_navigation.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_navigation.Location = new System.Drawing.Point(0, 0);
+            this.panel_navigation.Name = "panel_navigation";
+            this.panel_navigation.Size = new System.Drawing.Size(1000, 36);
+            // 
+            // navigationButton_maidens
+            // 
+            this.navigationButton_maidens.Location = new System.Drawing.Point(3, 3);
+            this.navigationButton_maidens.Name = "navigationButton_maidens";
+            this.navigationButton_maidens.Selected = true;
+            this.navigationButton_maidens.Size = new System.Drawing.Size(120, 30);
+            this.navigationButton_maidens.Text = "Maidens";
+            this.navigationButton_maidens.Click += new System.EventHandler(this.NavigationButton_Click);
+            // 
+            // panel_maidens
+            // 
+            this.panel_maidens.Controls.Add(this.comboBox_maidens);
+            this.panel_maidens.Controls.Add(this.checkBox_skill_active);
+            this.panel_maidens.Controls.Add(this.textBox_maidenStats);
+            this.panel_maidens.Controls.Add(this.label_statFilter);
+            this.panel_maidens.Controls.Add(this.comboBox_statFilter);
+            this.panel_maidens.Controls.Add(this.comboBox_head);
+            this.panel_maidens.Controls.Add(this.comboBox_chest);
+            this.panel_maidens.Controls.Add(this.comboBox_weapon);
+            this.panel_maidens.Controls.Add(this.comboBox_shield);
+            this.panel_maidens.Controls.Add(this.comboBox_boots);
+            this.panel_maidens.Controls.Add(this.comboBox_accessory);
+            this.panel_maidens.Controls.Add(this.flowLayoutPanel_masteries);
+            this.panel_maidens.Controls.Add(this.label_masteryCount);
+            this.panel_maidens.Controls.Add(this.button_resetMasteries);
+            this.panel_maidens.Controls.Add(this.listBox_guardians);
+            this.panel_maidens.Controls.Add(this.numericUpDown_guardianLevel);
+            this.panel_maidens.Controls.Add(this.textBox_guardianStats);
+            this.panel_maidens.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_maidens.Location = new System.Drawing.Point(0, 36);
+            this.panel_maidens.Name = "panel_maidens";
+            this.panel_maidens.Size = new System.Drawing.Size(1000, 664);
+            // 
+            // comboBox_maidens
+            // 
+            this.comboBox_maidens.DisplayMember = "Name";
+            this.comboBox_maidens.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_maidens.Location = new System.Drawing.Point(8, 8);
+            this.comboBox_maidens.Name = "comboBox_maidens";
+            this.comboBox_maidens.Size = new System.Drawing.Size(240, 21);
+            this.comboBox_maidens.SelectedIndexChanged += new System.EventHandler(this.comboBox_maidens_SelectedIndexChanged);
+            // 
+            // checkBox_skill_active
+            // 
+            this.checkBox_skill_active.AutoSize = true;
+            this.checkBox_skill_active.Location = new System.Drawing.Point(260, 10);
+            this.checkBox_skill_active.Name = "checkBox_skill_active";
+            this.checkBox_skill_active.Text = "Skill active";
+            this.checkBox_skill_active.CheckedChanged += new System.EventHandler(this.checkBox_skill_active_CheckedChanged);
+            // 
+            // textBox_maidenStats
+            // 
+            this.textBox_maidenStats.Location = new System.Drawing.Point(8, 36);
+            this.textBox_maidenStats.Multiline = true;
+            this.textBox_maidenStats.Name = "textBox_maidenStats";
+            this.textBox_maidenStats.ReadOnly = true;
+            this.textBox_maidenStats.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_maidenStats.Size = new System.Drawing.Size(380, 620);
+            // 
+            // label_statFilter
+            // 
+            this.label_statFilter.AutoSize = true;
+            this.label_statFilter.Location = new System.Drawing.Point(400, 11);
+            this.label_statFilter.Name = "label_statFilter";
+            this.label_statFilter.Text = "Gear with stat:";
+            // 
+            // comboBox_statFilter
+            // 
+            this.comboBox_statFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_statFilter.Location = new System.Drawing.Point(490, 8);
+            this.comboBox_statFilter.Name = "comboBox_statFilter";
+            this.comboBox_statFilter.Size = new System.Drawing.Size(160, 21);
+            this.comboBox_statFilter.SelectedIndexChanged += new System.EventHandler(this.comboBox_statFilter_SelectedIndexChanged);
+            // 
+            // comboBox_head
+            // 
+            this.comboBox_head.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_head.FormattingEnabled = true;
+            this.comboBox_head.Location = new System.Drawing.Point(400, 40);
+            this.comboBox_head.Name = "comboBox_head";
+            this.comboBox_head.Size = new System.Drawing.Size(340, 21);
+            this.comboBox_head.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.GearPicker_Format);
+            this.comboBox_head.SelectedIndexChanged += new System.EventHandler(this.GearPicker_SelectedIndexChanged);
+            // 
+            // comboBox_chest
+            // 
+            this.comboBox_chest.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_chest.FormattingEnabled = true;
+            this.comboBox_chest.Location = new System.Drawing.Point(400, 68);
+            this.comboBox_chest.Name = "comboBox_chest";
+            this.comboBox_chest.Size = new System.Drawing.Size(340, 21);
+            this.comboBox_chest.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.GearPicker_Format);
+            this.comboBox_chest.SelectedIndexChanged += new System.EventHandler(this.GearPicker_SelectedIndexChanged);
+            // 
+            // comboBox_weapon
+            // 
+            this.comboBox_weapon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_weapon.FormattingEnabled = true;
+            this.comboBox_weapon.Location = new System.Drawing.Point(400, 96);
+            this.comboBox_weapon.Name = "comboBox_weapon";
+            this.comboBox_weapon.Size = new System.Drawing.Size(340, 21);
+            this.comboBox_weapon.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.GearPicker_Format);
+            this.comboBox_weapon.SelectedIndexChanged += new System.EventHandler(this.GearPicker_SelectedIndexChanged);
+            // 
+            // comboBox_shield
+            // 
+            this.comboBox_shield.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_shield.FormattingEnabled = true;
+            this.comboBox_shield.Location = new System.Drawing.Point(400, 124);
+            this.comboBox_shield.Name = "comboBox_shield";
+            this.comboBox_shield.Size = new System.Drawing.Size(340, 21);
+            this.comboBox_shield.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.GearPicker_Format);
+            this.comboBox_shield.SelectedIndexChanged += new System.EventHandler(this.GearPicker_SelectedIndexChanged);
+            // 
+            // comboBox_boots
+            // 
+            this.comboBox_boots.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_boots.FormattingEnabled = true;
+            this.comboBox_boots.Location = new System.Drawing.Point(400, 152);
+            this.comboBox_boots.Name = "comboBox_boots";
+            this.comboBox_boots.Size = new System.Drawing.Size(340, 21);
+            this.comboBox_boots.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.GearPicker_Format);
+            this.comboBox_boots.SelectedIndexChanged += new System.EventHandler(this.GearPicker_SelectedIndexChanged);
+            // 
+            // comboBox_accessory
+            // 
+            this.comboBox_accessory.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_accessory.FormattingEnabled = true;
+            this.comboBox_accessory.Location = new System.Drawing.Point(400, 180);
+            this.comboBox_accessory.Name = "comboBox_accessory";
+            this.comboBox_accessory.Size = new System.Drawing.Size(340, 21);
+            this.comboBox_accessory.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.GearPicker_Format);
+            this.comboBox_accessory.SelectedIndexChanged += new System.EventHandler(this.GearPicker_SelectedIndexChanged);
+            // 
+            // flowLayoutPanel_masteries
+            // 
+            this.flowLayoutPanel_masteries.AutoScroll = true;
+            this.flowLayoutPanel_masteries.Location = new System.Drawing.Point(400, 214);
+            this.flowLayoutPanel_masteries.Name = "flowLayoutPanel_masteries";
+            this.flowLayoutPanel_masteries.Size = new System.Drawing.Size(360, 250);
+            // 
+            // label_masteryCount
+            // 
+            this.label_masteryCount.AutoSize = true;
+            this.label_masteryCount.Location = new System.Drawing.Point(400, 474);
+            this.label_masteryCount.Name = "label_masteryCount";
+            this.label_masteryCount.Text = "Masteries:";
+            // 
+            // button_resetMasteries
+            // 
+            this.button_resetMasteries.Location = new System.Drawing.Point(600, 468);
+            this.button_resetMasteries.Name = "button_resetMasteries";
+            this.button_resetMasteries.Size = new System.Drawing.Size(140, 26);
+            this.button_resetMasteries.Text = "Reset masteries";
+            this.button_resetMasteries.Click += new System.EventHandler(this.button_resetMasteries_Click);
+            // 
+            // listBox_guardians
+            // 
+            this.listBox_guardians.Location = new System.Drawing.Point(770, 8);
+            this.listBox_guardians.Name = "listBox_guardians";
+            this.listBox_guardians.Size = new System.Drawing.Size(220, 95);
+            this.listBox_guardians.SelectedIndexChanged += new System.EventHandler(this.ShowGuardianStats);
+            // 
+            // numericUpDown_guardianLevel
+            // 
+            this.numericUpDown_guardianLevel.Location = new System.Drawing.Point(770, 110);
+            this.numericUpDown_guardianLevel.Maximum = new decimal(new int[] {
+            CM_Form_Application.Guardian.Level,
+            0,
+            0,
+            0});
+            this.numericUpDown_guardianLevel.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.numericUpDown_guardianLevel.Name = "numericUpDown_guardianLevel";
+            this.numericUpDown_guardianLevel.Size = new System.Drawing.Size(80, 20);
+            this.numericUpDown_guardianLevel.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.numericUpDown_guardianLevel.ValueChanged += new System.EventHandler(this.ShowGuardianStats);
+            // 
+            // textBox_guardianStats
+            // 
+            this.textBox_guardianStats.Location = new System.Drawing.Point(770, 138);
+            this.textBox_guardianStats.Multiline = true;
+            this.textBox_guardianStats.Name = "textBox_guardianStats";
+            this.textBox_guardianStats.ReadOnly = true;
+            this.textBox_guardianStats.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_guardianStats.Size = new System.Drawing.Size(220, 518);
             // 
             // UserControl1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.panel_maidens);
+            this.Controls.Add(this.panel_navigation);
             this.Name = "UserControl1";
             this.Size = new System.Drawing.Size(1000, 700);
+            this.panel_navigation.ResumeLayout(false);
+            this.panel_maidens.ResumeLayout(false);
+            this.panel_maidens.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_guardianLevel)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
+
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Panel panel_navigation;
+        private CM_Form_Application.NavigationButton navigationButton_maidens;
+        private System.Windows.Forms.Panel panel_maidens;
+        private CM_Form_Application.NoScrollComboBox comboBox_maidens;
+        public System.Windows.Forms.CheckBox checkBox_skill_active;
+        private System.Windows.Forms.TextBox textBox_maidenStats;
+        private System.Windows.Forms.Label label_statFilter;
+        private CM_Form_Application.NoScrollComboBox comboBox_statFilter;
+        private CM_Form_Application.NoScrollComboBox comboBox_head;
+        private CM_Form_Application.NoScrollComboBox comboBox_chest;
+        private CM_Form_Application.NoScrollComboBox comboBox_weapon;
+        private CM_Form_Application.NoScrollComboBox comboBox_shield;
+        private CM_Form_Application.NoScrollComboBox comboBox_boots;
+        private CM_Form_Application.NoScrollComboBox comboBox_accessory;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_masteries;
+        private System.Windows.Forms.Label label_masteryCount;
+        private System.Windows.Forms.Button button_resetMasteries;
+        public System.Windows.Forms.ListBox listBox_guardians;
+        private CM_Form_Application.NoScrollNumericUpDown numericUpDown_guardianLevel;
+        private System.Windows.Forms.TextBox textBox_guardianStats;
     }
 }

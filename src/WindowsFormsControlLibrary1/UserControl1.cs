@@ -1,18 +1,206 @@
 using CM_Form_Application;
+using CM_Form_Application.Properties;
 
 namespace WindowsFormsControlLibrary1
 {
     /// <summary>
-    /// The calculator: loads the game's data from the GameData folder beside the program.
+    /// The calculator: loads the game's data from the GameData folder beside the program, builds
+    /// the helpers on it and shows one page per job.
     /// </summary>
     public partial class UserControl1 : UserControl
     {
         public GameData Data { get; set; }
+        public SkillHelper SkillHelper { get; }
+        public StatCapHelper StatCaps { get; }
+        public MasteriesHelper MasteryHelper { get; }
+        public SetHelper SetHelper { get; }
+        public ItemHelper ItemHelper { get; }
+        public MaidenHelper MaidenHelper { get; }
+        public Maiden CurrentMaiden { get; private set; }
+
+        /// <summary>
+        /// Set while the mastery selectors are changed by code, so their events change nothing.
+        /// </summary>
+        public bool DontSort;
+
+        /// <summary>
+        /// One selector per mastery of the current maiden, in the order of her Masteries.
+        /// </summary>
+        public readonly List<MasterySelector> MasterySelectors = [];
+
+        private readonly NoScrollComboBox[] GearPickers;
+        private bool _FillingGear;
 
         public UserControl1()
         {
             InitializeComponent();
+            navigationButton_maidens.Tag = panel_maidens;
+            GearPickers = [comboBox_head, comboBox_chest, comboBox_weapon, comboBox_shield, comboBox_boots, comboBox_accessory];
             Data = new GameData(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameData"), this);
+            SkillHelper = new SkillHelper(this);
+            StatCaps = new StatCapHelper(this);
+            MasteryHelper = new MasteriesHelper(this);
+            SetHelper = new SetHelper(this);
+            ItemHelper = new ItemHelper(this);
+            MaidenHelper = new MaidenHelper(this);
+            SkillHelper.InitSummons();
+
+            // Plain items carry only the seven item stats, so the filter offers those.
+            comboBox_statFilter.Items.AddRange([.. Enum.GetValues<Stat>().Where(s => s <= Stat.Dodge).Cast<object>()]);
+            comboBox_statFilter.SelectedItem = Stat.All;
+            listBox_guardians.Items.AddRange([.. Data.DataBase.idbhero.Guardianlist]);
+            comboBox_maidens.Items.AddRange([.. MaidenHelper.GetMaidenList()]);
+            if (comboBox_maidens.Items.Count > 0)
+                comboBox_maidens.SelectedIndex = 0;
+        }
+
+        private void comboBox_maidens_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            CurrentMaiden = (Maiden)comboBox_maidens.SelectedItem;
+            BuildMasterySelectors();
+            FillGearPickers();
+            ShowMaidenStats();
+        }
+
+        private void checkBox_skill_active_CheckedChanged(object sender, EventArgs e)
+        {
+            FillGearPickers();
+            ShowMaidenStats();
+        }
+
+        private void ShowMaidenStats()
+        {
+            Maiden maiden = CurrentMaiden;
+            if (maiden == null)
+                return;
+            string text = $"{maiden}\n\nBonus stats:\n{string.Concat(maiden.GetBonusStats())}\n"
+                + $"EHP: {maiden.EHP:N0}\nCDR: {maiden.CDR:N1} %\nCrit Chance: {maiden.CritChance:N1} %\n"
+                + $"Attack Speed: {maiden.AttackSpeed}\tAPS: {maiden.APS:N2}\nMovement Speed: {maiden.MovementSpeed}\n"
+                + $"Respawn Time: {maiden.RespawnTime} sec.\nSkill Cooldown: {maiden.ModifiedSkillCooldown:N1} sec.\n\n"
+                + $"{maiden.AttackSpeedThreshholds}\n\nPassive\n{maiden.PassiveSkill}\n\nTrigger\n{maiden.TriggeredSkill}";
+            textBox_maidenStats.Text = text.Replace("\n", Environment.NewLine);
+            label_masteryCount.Text = $"Masteries: {maiden.MasteryCount} / {maiden.MaxMasteries}";
+        }
+
+        #region Gear
+        private void FillGearPickers()
+        {
+            if (CurrentMaiden == null)
+                return;
+            _FillingGear = true;
+            List<List<Item>> candidates = ItemHelper.GetItemsForMaiden(CurrentMaiden, (Stat)comboBox_statFilter.SelectedItem);
+            for (int i = 0; i < GearPickers.Length; i++)
+            {
+                foreach (Item item in candidates[i])
+                {
+                    item.CachedDPS = CurrentMaiden.DamageWithItem(item);
+                    item.CachedEffectiveHP = CurrentMaiden.HitpointsWithItem(item);
+                }
+                GearPickers[i].Items.Clear();
+                GearPickers[i].Items.AddRange([.. candidates[i].OrderByDescending(s => s.CachedDPS).ThenByDescending(s => s.CachedEffectiveHP)]);
+                GearPickers[i].SelectedItem = CurrentMaiden.Gear[i];
+            }
+            _FillingGear = false;
+        }
+
+        private void GearPicker_Format(object sender, ListControlConvertEventArgs e)
+        {
+            if (e.ListItem is Item item)
+                e.Value = $"{item.Name}  (DPS {item.CachedDPS:N0}, HP {item.CachedEffectiveHP:N0})";
+        }
+
+        private void GearPicker_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            NoScrollComboBox picker = (NoScrollComboBox)sender;
+            if (picker.SelectedItem is not Item item)
+                return;
+            toolTip1.SetToolTip(picker, item.GetToolTip());
+            if (_FillingGear)
+                return;
+            CurrentMaiden.EquipItem(item);
+            FillGearPickers();
+            ShowMaidenStats();
+        }
+
+        private void comboBox_statFilter_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            FillGearPickers();
+        }
+        #endregion
+
+        #region Masteries
+        private void BuildMasterySelectors()
+        {
+            DontSort = true;
+            foreach (MasterySelector old in MasterySelectors)
+                old.Dispose();
+            MasterySelectors.Clear();
+            foreach (Mastery mastery in CurrentMaiden.Masteries)
+            {
+                MasterySelector selector = new()
+                {
+                    Maximum = mastery.MaxLevel,
+                    Image = Resources.ResourceManager.GetObject("mastery_" + mastery.ID) as Image,
+                    Value = mastery.CurrentLevel,
+                };
+                selector.ValueChanged += MasterySelector_ValueChanged;
+                MasterySelectors.Add(selector);
+                flowLayoutPanel_masteries.Controls.Add(selector);
+            }
+            DontSort = false;
+            CurrentMaiden.UpdateMasteryBonus();
+            SetMasteryToolTips();
+        }
+
+        private void SetMasteryToolTips()
+        {
+            for (int i = 0; i < MasterySelectors.Count; i++)
+            {
+                Mastery mastery = CurrentMaiden.Masteries[i];
+                MasterySelectors[i].SetToolTip(toolTip1, mastery.GetTooltip() + "\n\n" + mastery.GetDescription(Math.Max(1, mastery.CurrentLevel)));
+            }
+        }
+
+        private void MasterySelector_ValueChanged(object sender, EventArgs e)
+        {
+            if (DontSort)
+                return;
+            MasterySelector selector = (MasterySelector)sender;
+            CurrentMaiden.Masteries[MasterySelectors.IndexOf(selector)].CurrentLevel = selector.Value;
+            CurrentMaiden.UpdateMasteryBonus();
+            SetMasteryToolTips();
+            FillGearPickers();
+            ShowMaidenStats();
+        }
+
+        private void button_resetMasteries_Click(object sender, EventArgs e)
+        {
+            CurrentMaiden.ResetMasteries();
+            SetMasteryToolTips();
+            FillGearPickers();
+            ShowMaidenStats();
+        }
+        #endregion
+
+        private void ShowGuardianStats(object sender, EventArgs e)
+        {
+            Guardian guardian = MaidenHelper.CurrentGuardian;
+            if (guardian == null)
+                return;
+            int level = (int)numericUpDown_guardianLevel.Value;
+            string text = $"DPS: {guardian.DPS(level):N0}\nHealth: {guardian.Health(level):N0}\n"
+                + $"Shards needed: {string.Join(", ", guardian.ShardsNeeded)}\n\nDefence\n{guardian.DefenceSkill}\n\nReflect\n{guardian.Refflect}";
+            textBox_guardianStats.Text = text.Replace("\n", Environment.NewLine);
+        }
+
+        private void NavigationButton_Click(object sender, EventArgs e)
+        {
+            foreach (NavigationButton button in panel_navigation.Controls.OfType<NavigationButton>())
+            {
+                button.Selected = button == sender;
+                ((Control)button.Tag).Visible = button.Selected;
+                button.Invalidate();
+            }
         }
     }
 }

@@ -12,14 +12,14 @@ namespace CM_Form_Application.Tests
             GameData data = control.Data;
 
             DBhero hero = data.DataBase.idbhero.GetHeroByID(1);
-            DBitem item = data.DataBase.idbitem.GetItemByID("item_sword");
+            DBitem item = data.DataBase.idbitem.GetItemByID("1001");
             DBreward[] rewards = data.DataBase.idbreward.GetDBrewardByID("reward_starter");
 
-            Assert.Equal("warrior", hero.heroclass);
+            Assert.Equal("1", hero.heroclass);
             Assert.Same(data, hero.Parent);
-            Assert.Equal("weapon", item.itemslot);
+            Assert.Equal("Weapon", item.itemslot);
             Assert.Same(data, item.Parent);
-            Assert.Equal(["item_sword", "1"], rewards.Select(s => s.rewardid));
+            Assert.Equal(["1001", "1"], rewards.Select(s => s.rewardid));
             Assert.Same(control, data.ControlReference);
             Assert.Equal("Ann", data.RealName("hero", hero.id));
             Assert.Equal("1x Training Sword", data.RealName(rewards[0], true));
@@ -43,7 +43,7 @@ namespace CM_Form_Application.Tests
             using UserControl1 control = new();
 
             Assert.Equal("", control.Data.RealName("hero", "404"));
-            Assert.Equal("", control.Data.RealName("set", "1"));
+            Assert.Equal("", control.Data.RealName("set", "404"));
         }
     }
 }
