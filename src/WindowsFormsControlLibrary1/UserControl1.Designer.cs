@@ -27,6 +27,7 @@ namespace WindowsFormsControlLibrary1
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.panel_navigation = new System.Windows.Forms.Panel();
             this.navigationButton_maidens = new CM_Form_Application.NavigationButton();
+            this.navigationButton_sets = new CM_Form_Application.NavigationButton();
             this.panel_maidens = new System.Windows.Forms.Panel();
             this.comboBox_maidens = new CM_Form_Application.NoScrollComboBox();
             this.checkBox_skill_active = new System.Windows.Forms.CheckBox();
@@ -45,7 +46,12 @@ namespace WindowsFormsControlLibrary1
             this.listBox_guardians = new System.Windows.Forms.ListBox();
             this.numericUpDown_guardianLevel = new CM_Form_Application.NoScrollNumericUpDown();
             this.textBox_guardianStats = new System.Windows.Forms.TextBox();
+            this.panel_sets = new System.Windows.Forms.Panel();
+            this.listBox_sets = new System.Windows.Forms.ListBox();
+            this.flowLayoutPanel_setCards = new System.Windows.Forms.FlowLayoutPanel();
+            this.textBox_setStats = new System.Windows.Forms.TextBox();
             this.panel_navigation.SuspendLayout();
+            this.panel_sets.SuspendLayout();
             this.panel_maidens.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_guardianLevel)).BeginInit();
             this.SuspendLayout();
@@ -53,6 +59,7 @@ namespace WindowsFormsControlLibrary1
             // panel_navigation
             // 
             this.panel_navigation.Controls.Add(this.navigationButton_maidens);
+            this.panel_navigation.Controls.Add(this.navigationButton_sets);
             this.panel_navigation.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_navigation.Location = new System.Drawing.Point(0, 0);
             this.panel_navigation.Name = "panel_navigation";
@@ -66,6 +73,14 @@ namespace WindowsFormsControlLibrary1
             this.navigationButton_maidens.Size = new System.Drawing.Size(120, 30);
             this.navigationButton_maidens.Text = "Maidens";
             this.navigationButton_maidens.Click += new System.EventHandler(this.NavigationButton_Click);
+            // 
+            // navigationButton_sets
+            // 
+            this.navigationButton_sets.Location = new System.Drawing.Point(126, 3);
+            this.navigationButton_sets.Name = "navigationButton_sets";
+            this.navigationButton_sets.Size = new System.Drawing.Size(120, 30);
+            this.navigationButton_sets.Text = "Sets";
+            this.navigationButton_sets.Click += new System.EventHandler(this.NavigationButton_Click);
             // 
             // panel_maidens
             // 
@@ -252,16 +267,53 @@ namespace WindowsFormsControlLibrary1
             this.textBox_guardianStats.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox_guardianStats.Size = new System.Drawing.Size(220, 518);
             // 
+            // panel_sets
+            // 
+            this.panel_sets.Controls.Add(this.listBox_sets);
+            this.panel_sets.Controls.Add(this.flowLayoutPanel_setCards);
+            this.panel_sets.Controls.Add(this.textBox_setStats);
+            this.panel_sets.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_sets.Location = new System.Drawing.Point(0, 36);
+            this.panel_sets.Name = "panel_sets";
+            this.panel_sets.Size = new System.Drawing.Size(1000, 664);
+            this.panel_sets.Visible = false;
+            // 
+            // listBox_sets
+            // 
+            this.listBox_sets.Location = new System.Drawing.Point(8, 8);
+            this.listBox_sets.Name = "listBox_sets";
+            this.listBox_sets.Size = new System.Drawing.Size(200, 640);
+            this.listBox_sets.SelectedIndexChanged += new System.EventHandler(this.listBox_sets_SelectedIndexChanged);
+            // 
+            // flowLayoutPanel_setCards
+            // 
+            this.flowLayoutPanel_setCards.AutoScroll = true;
+            this.flowLayoutPanel_setCards.Location = new System.Drawing.Point(216, 8);
+            this.flowLayoutPanel_setCards.Name = "flowLayoutPanel_setCards";
+            this.flowLayoutPanel_setCards.Size = new System.Drawing.Size(500, 640);
+            // 
+            // textBox_setStats
+            // 
+            this.textBox_setStats.Location = new System.Drawing.Point(724, 8);
+            this.textBox_setStats.Multiline = true;
+            this.textBox_setStats.Name = "textBox_setStats";
+            this.textBox_setStats.ReadOnly = true;
+            this.textBox_setStats.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_setStats.Size = new System.Drawing.Size(268, 640);
+            // 
             // UserControl1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.panel_maidens);
+            this.Controls.Add(this.panel_sets);
             this.Controls.Add(this.panel_navigation);
             this.Name = "UserControl1";
             this.Size = new System.Drawing.Size(1000, 700);
             this.panel_navigation.ResumeLayout(false);
             this.panel_maidens.ResumeLayout(false);
+            this.panel_sets.ResumeLayout(false);
+            this.panel_sets.PerformLayout();
             this.panel_maidens.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_guardianLevel)).EndInit();
             this.ResumeLayout(false);
@@ -272,6 +324,7 @@ namespace WindowsFormsControlLibrary1
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.Panel panel_navigation;
         private CM_Form_Application.NavigationButton navigationButton_maidens;
+        private CM_Form_Application.NavigationButton navigationButton_sets;
         private System.Windows.Forms.Panel panel_maidens;
         private CM_Form_Application.NoScrollComboBox comboBox_maidens;
         public System.Windows.Forms.CheckBox checkBox_skill_active;
@@ -290,5 +343,9 @@ namespace WindowsFormsControlLibrary1
         public System.Windows.Forms.ListBox listBox_guardians;
         private CM_Form_Application.NoScrollNumericUpDown numericUpDown_guardianLevel;
         private System.Windows.Forms.TextBox textBox_guardianStats;
+        private System.Windows.Forms.Panel panel_sets;
+        private System.Windows.Forms.ListBox listBox_sets;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_setCards;
+        private System.Windows.Forms.TextBox textBox_setStats;
     }
 }

@@ -35,6 +35,7 @@ namespace WindowsFormsControlLibrary1
         {
             InitializeComponent();
             navigationButton_maidens.Tag = panel_maidens;
+            navigationButton_sets.Tag = panel_sets;
             GearPickers = [comboBox_head, comboBox_chest, comboBox_weapon, comboBox_shield, comboBox_boots, comboBox_accessory];
             Data = new GameData(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameData"), this);
             SkillHelper = new SkillHelper(this);
@@ -50,6 +51,7 @@ namespace WindowsFormsControlLibrary1
             comboBox_statFilter.SelectedItem = Stat.All;
             listBox_guardians.Items.AddRange([.. Data.DataBase.idbhero.Guardianlist]);
             comboBox_maidens.Items.AddRange([.. MaidenHelper.GetMaidenList()]);
+            listBox_sets.Items.AddRange([.. Data.DataBase.idbsetitems.dbsetitems.Select(s => new SetItemView(s)).Where(s => s.isValid).OrderBy(s => s)]);
             if (comboBox_maidens.Items.Count > 0)
                 comboBox_maidens.SelectedIndex = 0;
         }
@@ -191,6 +193,21 @@ namespace WindowsFormsControlLibrary1
             string text = $"DPS: {guardian.DPS(level):N0}\nHealth: {guardian.Health(level):N0}\n"
                 + $"Shards needed: {string.Join(", ", guardian.ShardsNeeded)}\n\nDefence\n{guardian.DefenceSkill}\n\nReflect\n{guardian.Refflect}";
             textBox_guardianStats.Text = text.Replace("\n", Environment.NewLine);
+        }
+
+        private void listBox_sets_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (listBox_sets.SelectedItem is not SetItemView set)
+                return;
+            foreach (Control old in flowLayoutPanel_setCards.Controls.Cast<Control>().ToList())
+                old.Dispose();
+            foreach (SetItem item in set.SetItems)
+            {
+                ItemCard card = new() { Item = item };
+                card.SetToolTip(toolTip1, item.GetToolTip());
+                flowLayoutPanel_setCards.Controls.Add(card);
+            }
+            textBox_setStats.Text = SetHelper.GetFullSetStats(set.SetItems[0]).Replace("\n", Environment.NewLine);
         }
 
         private void NavigationButton_Click(object sender, EventArgs e)
