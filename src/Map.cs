@@ -1,6 +1,5 @@
-using GameData;
 using WindowsFormsControlLibrary1;
-using static CM_Form_Application.GameData.DataTypes.DataTypes;
+using static CM_Form_Application.GameData;
 
 namespace CM_Form_Application;
 
@@ -304,7 +303,7 @@ public class Map
         }
         foreach (Classes heroClass in Enum.GetValues<Classes>())
         {
-            if (heroClass != Classes.None)
+            if (heroClass != Classes.All)
             {
                 ClassesByType[heroClass] = 0;
             }
@@ -380,7 +379,7 @@ public class Map
             {
                 ElementsByType[enemyElement]++;
                 var enemyClass = (Classes)Convert.ToInt32(enemyData.heroclass);
-                if (enemyClass != Classes.None)
+                if (enemyClass != Classes.All)
                 {
                     ClassesByType[enemyClass]++;
                 }
@@ -397,7 +396,7 @@ public class Map
             {
                 ElementsByType[enemyElement]++;
                 var enemyClass = (Classes)Convert.ToInt32(enemyData.heroclass);
-                if (enemyClass != Classes.None)
+                if (enemyClass != Classes.All)
                 {
                     ClassesByType[enemyClass]++;
                 }

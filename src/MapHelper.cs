@@ -10,7 +10,7 @@ namespace CM_Form_Application
         /// <summary>
         /// Boss campaign map names begin with this text; the rest becomes their MapID.
         /// </summary>
-        const string prefix = "campaign 4normal map ";
+        const string prefix = "campaign 4 normal map ";
 
         readonly List<Map> _Maps = new List<Map>();
 

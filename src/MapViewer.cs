@@ -1,6 +1,5 @@
 using CM_Form_Application.Properties;
 using WindowsFormsControlLibrary1;
-using static CM_Form_Application.GameData.DataTypes.DataTypes;
 
 namespace CM_Form_Application;
 
@@ -103,10 +102,10 @@ public class MapViewer
     public double DamageDust => _dust[(int)Stat.Damage - 1];
     public double AttackSpeedDust => _dust[(int)Stat.AttackSpeed - 1];
     public double CritChanceDust => _dust[(int)Stat.CritChance - 1];
-    public double CDRDust => _dust[(int)Stat.CDReduction - 1];
+    public double CDRDust => _dust[(int)Stat.CDR - 1];
 
-    public double DefenceDust => _dust[(int)Stat.PhysDefence - 1];
-    public double DodgeDust => _dust[(int)Stat.DodgeChance - 1];
+    public double DefenceDust => _dust[(int)Stat.Defence - 1];
+    public double DodgeDust => _dust[(int)Stat.Dodge - 1];
     public double HPDustE => HPDust / Energy;
     public double DamageDustE => DamageDust / Energy;
     public double AttackSpeedDustE => AttackSpeedDust / Energy;

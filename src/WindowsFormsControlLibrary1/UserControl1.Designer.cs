@@ -28,6 +28,7 @@ namespace WindowsFormsControlLibrary1
             this.panel_navigation = new System.Windows.Forms.Panel();
             this.navigationButton_maidens = new CM_Form_Application.NavigationButton();
             this.navigationButton_sets = new CM_Form_Application.NavigationButton();
+            this.navigationButton_maps = new CM_Form_Application.NavigationButton();
             this.panel_maidens = new System.Windows.Forms.Panel();
             this.comboBox_maidens = new CM_Form_Application.NoScrollComboBox();
             this.checkBox_skill_active = new System.Windows.Forms.CheckBox();
@@ -50,7 +51,18 @@ namespace WindowsFormsControlLibrary1
             this.listBox_sets = new System.Windows.Forms.ListBox();
             this.flowLayoutPanel_setCards = new System.Windows.Forms.FlowLayoutPanel();
             this.textBox_setStats = new System.Windows.Forms.TextBox();
+            this.panel_maps = new System.Windows.Forms.Panel();
+            this.label_vipLevel = new System.Windows.Forms.Label();
+            this.numericUpDown_vipLevel = new CM_Form_Application.NoScrollNumericUpDown();
+            this.label_itemDropBonus = new System.Windows.Forms.Label();
+            this.valueTextBoxItemDropBonus = new CM_Form_Application.ValueTextBox();
+            this.label_challenge = new System.Windows.Forms.Label();
+            this.listView_maps = new System.Windows.Forms.ListView();
+            this.dataGridView_mapViewer = new System.Windows.Forms.DataGridView();
             this.panel_navigation.SuspendLayout();
+            this.panel_maps.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_vipLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_mapViewer)).BeginInit();
             this.panel_sets.SuspendLayout();
             this.panel_maidens.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_guardianLevel)).BeginInit();
@@ -60,6 +72,7 @@ namespace WindowsFormsControlLibrary1
             // 
             this.panel_navigation.Controls.Add(this.navigationButton_maidens);
             this.panel_navigation.Controls.Add(this.navigationButton_sets);
+            this.panel_navigation.Controls.Add(this.navigationButton_maps);
             this.panel_navigation.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_navigation.Location = new System.Drawing.Point(0, 0);
             this.panel_navigation.Name = "panel_navigation";
@@ -81,6 +94,14 @@ namespace WindowsFormsControlLibrary1
             this.navigationButton_sets.Size = new System.Drawing.Size(120, 30);
             this.navigationButton_sets.Text = "Sets";
             this.navigationButton_sets.Click += new System.EventHandler(this.NavigationButton_Click);
+            // 
+            // navigationButton_maps
+            // 
+            this.navigationButton_maps.Location = new System.Drawing.Point(249, 3);
+            this.navigationButton_maps.Name = "navigationButton_maps";
+            this.navigationButton_maps.Size = new System.Drawing.Size(120, 30);
+            this.navigationButton_maps.Text = "Maps";
+            this.navigationButton_maps.Click += new System.EventHandler(this.NavigationButton_Click);
             // 
             // panel_maidens
             // 
@@ -301,18 +322,98 @@ namespace WindowsFormsControlLibrary1
             this.textBox_setStats.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox_setStats.Size = new System.Drawing.Size(268, 640);
             // 
+            // panel_maps
+            // 
+            this.panel_maps.Controls.Add(this.label_vipLevel);
+            this.panel_maps.Controls.Add(this.numericUpDown_vipLevel);
+            this.panel_maps.Controls.Add(this.label_itemDropBonus);
+            this.panel_maps.Controls.Add(this.valueTextBoxItemDropBonus);
+            this.panel_maps.Controls.Add(this.label_challenge);
+            this.panel_maps.Controls.Add(this.listView_maps);
+            this.panel_maps.Controls.Add(this.dataGridView_mapViewer);
+            this.panel_maps.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_maps.Location = new System.Drawing.Point(0, 36);
+            this.panel_maps.Name = "panel_maps";
+            this.panel_maps.Size = new System.Drawing.Size(1000, 664);
+            this.panel_maps.Visible = false;
+            // 
+            // label_vipLevel
+            // 
+            this.label_vipLevel.AutoSize = true;
+            this.label_vipLevel.Location = new System.Drawing.Point(8, 11);
+            this.label_vipLevel.Name = "label_vipLevel";
+            this.label_vipLevel.Text = "VIP level:";
+            // 
+            // numericUpDown_vipLevel
+            // 
+            this.numericUpDown_vipLevel.Location = new System.Drawing.Point(70, 8);
+            this.numericUpDown_vipLevel.Maximum = new decimal(new int[] {
+            20,
+            0,
+            0,
+            0});
+            this.numericUpDown_vipLevel.Name = "numericUpDown_vipLevel";
+            this.numericUpDown_vipLevel.Size = new System.Drawing.Size(60, 20);
+            this.numericUpDown_vipLevel.ValueChanged += new System.EventHandler(this.RefreshMaps);
+            // 
+            // label_itemDropBonus
+            // 
+            this.label_itemDropBonus.AutoSize = true;
+            this.label_itemDropBonus.Location = new System.Drawing.Point(150, 11);
+            this.label_itemDropBonus.Name = "label_itemDropBonus";
+            this.label_itemDropBonus.Text = "Item drop bonus (0.25 = +25%):";
+            // 
+            // valueTextBoxItemDropBonus
+            // 
+            this.valueTextBoxItemDropBonus.Location = new System.Drawing.Point(330, 8);
+            this.valueTextBoxItemDropBonus.Name = "valueTextBoxItemDropBonus";
+            this.valueTextBoxItemDropBonus.Size = new System.Drawing.Size(60, 20);
+            this.valueTextBoxItemDropBonus.TextChanged += new System.EventHandler(this.RefreshMaps);
+            // 
+            // label_challenge
+            // 
+            this.label_challenge.Location = new System.Drawing.Point(410, 11);
+            this.label_challenge.Name = "label_challenge";
+            this.label_challenge.Size = new System.Drawing.Size(580, 20);
+            // 
+            // listView_maps
+            // 
+            this.listView_maps.FullRowSelect = true;
+            this.listView_maps.HideSelection = false;
+            this.listView_maps.Location = new System.Drawing.Point(8, 36);
+            this.listView_maps.MultiSelect = false;
+            this.listView_maps.Name = "listView_maps";
+            this.listView_maps.Size = new System.Drawing.Size(984, 300);
+            this.listView_maps.View = System.Windows.Forms.View.Details;
+            this.listView_maps.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView_maps_ColumnClick);
+            this.listView_maps.SelectedIndexChanged += new System.EventHandler(this.listView_maps_SelectedIndexChanged);
+            // 
+            // dataGridView_mapViewer
+            // 
+            this.dataGridView_mapViewer.AllowUserToAddRows = false;
+            this.dataGridView_mapViewer.AllowUserToDeleteRows = false;
+            this.dataGridView_mapViewer.Location = new System.Drawing.Point(8, 344);
+            this.dataGridView_mapViewer.Name = "dataGridView_mapViewer";
+            this.dataGridView_mapViewer.ReadOnly = true;
+            this.dataGridView_mapViewer.Size = new System.Drawing.Size(984, 312);
+            // 
             // UserControl1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.panel_maidens);
             this.Controls.Add(this.panel_sets);
+            this.Controls.Add(this.panel_maps);
             this.Controls.Add(this.panel_navigation);
             this.Name = "UserControl1";
             this.Size = new System.Drawing.Size(1000, 700);
             this.panel_navigation.ResumeLayout(false);
             this.panel_maidens.ResumeLayout(false);
             this.panel_sets.ResumeLayout(false);
+            this.panel_maps.ResumeLayout(false);
+            this.panel_maps.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_vipLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_mapViewer)).EndInit();
             this.panel_sets.PerformLayout();
             this.panel_maidens.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_guardianLevel)).EndInit();
@@ -325,6 +426,7 @@ namespace WindowsFormsControlLibrary1
         private System.Windows.Forms.Panel panel_navigation;
         private CM_Form_Application.NavigationButton navigationButton_maidens;
         private CM_Form_Application.NavigationButton navigationButton_sets;
+        private CM_Form_Application.NavigationButton navigationButton_maps;
         private System.Windows.Forms.Panel panel_maidens;
         private CM_Form_Application.NoScrollComboBox comboBox_maidens;
         public System.Windows.Forms.CheckBox checkBox_skill_active;
@@ -347,5 +449,13 @@ namespace WindowsFormsControlLibrary1
         private System.Windows.Forms.ListBox listBox_sets;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_setCards;
         private System.Windows.Forms.TextBox textBox_setStats;
+        private System.Windows.Forms.Panel panel_maps;
+        private System.Windows.Forms.Label label_vipLevel;
+        private CM_Form_Application.NoScrollNumericUpDown numericUpDown_vipLevel;
+        private System.Windows.Forms.Label label_itemDropBonus;
+        public CM_Form_Application.ValueTextBox valueTextBoxItemDropBonus;
+        private System.Windows.Forms.Label label_challenge;
+        private System.Windows.Forms.ListView listView_maps;
+        private System.Windows.Forms.DataGridView dataGridView_mapViewer;
     }
 }

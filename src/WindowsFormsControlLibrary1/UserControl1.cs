@@ -17,6 +17,28 @@ namespace WindowsFormsControlLibrary1
         public ItemHelper ItemHelper { get; }
         public MaidenHelper MaidenHelper { get; }
         public Maiden CurrentMaiden { get; private set; }
+        public DropChances DropChances { get; }
+        public Dust Dust { get; }
+        public MapHelper MapHelper { get; }
+        public int VIPLevel => (int)numericUpDown_vipLevel.Value;
+
+        /// <summary>
+        /// The drop bonus as a fraction (0.25 is +25%), read from the same box as MapViewer reads.
+        /// </summary>
+        public double ItemDropBonus => Convert.ToDouble(valueTextBoxItemDropBonus.Text);
+
+        /// <summary>
+        /// The columns of Map.GetMapData, in its order.
+        /// </summary>
+        private static readonly string[] MapColumns =
+        [
+            "Map", "Time", "Energy", "Player XP", "Maiden XP/E", "Coins/E", "Crystal", "Fodder/E",
+            "Fire/E", "Water/E", "Nature/E", "Dark/E", "Light/E", "Abyssal/E", "Celestial/E",
+            "Warrior/E", "Mage/E", "Marksman/E", "Engineer/E", "Support/E",
+            "Legendary %", "Epic 1 %", "Epic 2 %", "Epic 3 %", "Rare 1 %", "Rare 2 %", "Rare 3 %", "Common 1 %", "Common 2 %", "Common 3 %"
+        ];
+        private readonly ListViewColumnSorter MapSorter = new();
+        private readonly List<MapViewer> MapViewers = [];
 
         /// <summary>
         /// Set while the mastery selectors are changed by code, so their events change nothing.
@@ -36,6 +58,7 @@ namespace WindowsFormsControlLibrary1
             InitializeComponent();
             navigationButton_maidens.Tag = panel_maidens;
             navigationButton_sets.Tag = panel_sets;
+            navigationButton_maps.Tag = panel_maps;
             GearPickers = [comboBox_head, comboBox_chest, comboBox_weapon, comboBox_shield, comboBox_boots, comboBox_accessory];
             Data = new GameData(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameData"), this);
             SkillHelper = new SkillHelper(this);
@@ -45,6 +68,12 @@ namespace WindowsFormsControlLibrary1
             ItemHelper = new ItemHelper(this);
             MaidenHelper = new MaidenHelper(this);
             SkillHelper.InitSummons();
+            DropChances = new DropChances(this);
+            Dust = new Dust(Data);
+            MapHelper = new MapHelper(this);
+            string enemies = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameData", "enemies.json"));
+            foreach (var (mapId, enemyMapData) in System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, EnemyMapData>>(enemies))
+                MapHelper.GetMapByMapID(mapId)?.AddEnemyMapData(enemyMapData);
 
             // Plain items carry only the seven item stats, so the filter offers those.
             comboBox_statFilter.Items.AddRange([.. Enum.GetValues<Stat>().Where(s => s <= Stat.Dodge).Cast<object>()]);
@@ -54,6 +83,11 @@ namespace WindowsFormsControlLibrary1
             listBox_sets.Items.AddRange([.. Data.DataBase.idbsetitems.dbsetitems.Select(s => new SetItemView(s)).Where(s => s.isValid).OrderBy(s => s)]);
             if (comboBox_maidens.Items.Count > 0)
                 comboBox_maidens.SelectedIndex = 0;
+
+            listView_maps.Columns.AddRange([.. MapColumns.Select(s => new ColumnHeader { Text = s, Width = 80 })]);
+            listView_maps.ListViewItemSorter = MapSorter;
+            MapViewers.AddRange(MapHelper.GetCampaignMaps.Concat(MapHelper.GetMapsByCampaignID("4")).Select(s => new MapViewer(s)));
+            RefreshMaps(this, EventArgs.Empty);
         }
 
         private void comboBox_maidens_SelectedIndexChanged(object sender, EventArgs e)
@@ -209,6 +243,46 @@ namespace WindowsFormsControlLibrary1
             }
             textBox_setStats.Text = SetHelper.GetFullSetStats(set.SetItems[0]).Replace("\n", Environment.NewLine);
         }
+
+        #region Maps
+        /// <summary>
+        /// Rebuilds the map rows and the viewer's dust for the VIP level and drop bonus.
+        /// </summary>
+        private void RefreshMaps(object sender, EventArgs e)
+        {
+            if (!double.TryParse(valueTextBoxItemDropBonus.Text, out _))
+                return;
+            listView_maps.Items.Clear();
+            foreach (Map map in MapHelper.GetCampaignMaps)
+            {
+                listView_maps.Items.Add(new ListViewItem(map.GetMapData()) { Tag = map });
+            }
+            foreach (MapViewer viewer in MapViewers)
+                viewer.RefreshDust();
+            dataGridView_mapViewer.DataSource = null;
+            dataGridView_mapViewer.DataSource = MapViewers;
+        }
+
+        private void listView_maps_ColumnClick(object sender, ColumnClickEventArgs e)
+        {
+            if (e.Column == MapSorter.SortColumn && MapSorter.Order == SortOrder.Ascending)
+            {
+                MapSorter.Order = SortOrder.Descending;
+            }
+            else
+            {
+                MapSorter.SortColumn = e.Column;
+                MapSorter.Order = SortOrder.Ascending;
+            }
+            listView_maps.Sort();
+        }
+
+        private void listView_maps_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (listView_maps.SelectedItems.Count > 0)
+                label_challenge.Text = ((Map)listView_maps.SelectedItems[0].Tag).ChallengeRequirementsText;
+        }
+        #endregion
 
         private void NavigationButton_Click(object sender, EventArgs e)
         {
