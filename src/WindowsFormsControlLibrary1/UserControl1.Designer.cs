@@ -59,7 +59,24 @@ namespace WindowsFormsControlLibrary1
             this.label_challenge = new System.Windows.Forms.Label();
             this.listView_maps = new System.Windows.Forms.ListView();
             this.dataGridView_mapViewer = new System.Windows.Forms.DataGridView();
+            this.navigationButton_event = new CM_Form_Application.NavigationButton();
+            this.navigationButton_boss = new CM_Form_Application.NavigationButton();
+            this.panel_event = new System.Windows.Forms.Panel();
+            this.label_eventName = new System.Windows.Forms.Label();
+            this.label_eventDates = new System.Windows.Forms.Label();
+            this.flowLayoutPanel_craftables = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel_eventIngredients = new System.Windows.Forms.FlowLayoutPanel();
+            this.button_solveEvent = new System.Windows.Forms.Button();
+            this.textBox_eventPlan = new System.Windows.Forms.TextBox();
+            this.panel_boss = new System.Windows.Forms.Panel();
+            this.flowLayoutPanel_bossRecipes = new System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanel_bossOwned = new System.Windows.Forms.FlowLayoutPanel();
+            this.button_solveBoss = new System.Windows.Forms.Button();
+            this.label_BossCraftDays = new System.Windows.Forms.Label();
+            this.textBox_bossPlan = new System.Windows.Forms.TextBox();
             this.panel_navigation.SuspendLayout();
+            this.panel_event.SuspendLayout();
+            this.panel_boss.SuspendLayout();
             this.panel_maps.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_vipLevel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_mapViewer)).BeginInit();
@@ -73,6 +90,8 @@ namespace WindowsFormsControlLibrary1
             this.panel_navigation.Controls.Add(this.navigationButton_maidens);
             this.panel_navigation.Controls.Add(this.navigationButton_sets);
             this.panel_navigation.Controls.Add(this.navigationButton_maps);
+            this.panel_navigation.Controls.Add(this.navigationButton_event);
+            this.panel_navigation.Controls.Add(this.navigationButton_boss);
             this.panel_navigation.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel_navigation.Location = new System.Drawing.Point(0, 0);
             this.panel_navigation.Name = "panel_navigation";
@@ -102,6 +121,22 @@ namespace WindowsFormsControlLibrary1
             this.navigationButton_maps.Size = new System.Drawing.Size(120, 30);
             this.navigationButton_maps.Text = "Maps";
             this.navigationButton_maps.Click += new System.EventHandler(this.NavigationButton_Click);
+            // 
+            // navigationButton_event
+            // 
+            this.navigationButton_event.Location = new System.Drawing.Point(372, 3);
+            this.navigationButton_event.Name = "navigationButton_event";
+            this.navigationButton_event.Size = new System.Drawing.Size(120, 30);
+            this.navigationButton_event.Text = "Event Crafting";
+            this.navigationButton_event.Click += new System.EventHandler(this.NavigationButton_Click);
+            // 
+            // navigationButton_boss
+            // 
+            this.navigationButton_boss.Location = new System.Drawing.Point(495, 3);
+            this.navigationButton_boss.Name = "navigationButton_boss";
+            this.navigationButton_boss.Size = new System.Drawing.Size(120, 30);
+            this.navigationButton_boss.Text = "Boss Crafting";
+            this.navigationButton_boss.Click += new System.EventHandler(this.NavigationButton_Click);
             // 
             // panel_maidens
             // 
@@ -397,6 +432,121 @@ namespace WindowsFormsControlLibrary1
             this.dataGridView_mapViewer.ReadOnly = true;
             this.dataGridView_mapViewer.Size = new System.Drawing.Size(984, 312);
             // 
+            // panel_event
+            // 
+            this.panel_event.Controls.Add(this.label_eventName);
+            this.panel_event.Controls.Add(this.label_eventDates);
+            this.panel_event.Controls.Add(this.flowLayoutPanel_craftables);
+            this.panel_event.Controls.Add(this.flowLayoutPanel_eventIngredients);
+            this.panel_event.Controls.Add(this.button_solveEvent);
+            this.panel_event.Controls.Add(this.textBox_eventPlan);
+            this.panel_event.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_event.Location = new System.Drawing.Point(0, 36);
+            this.panel_event.Name = "panel_event";
+            this.panel_event.Size = new System.Drawing.Size(1000, 664);
+            this.panel_event.Visible = false;
+            // 
+            // label_eventName
+            // 
+            this.label_eventName.Location = new System.Drawing.Point(8, 8);
+            this.label_eventName.Name = "label_eventName";
+            this.label_eventName.Size = new System.Drawing.Size(600, 20);
+            // 
+            // label_eventDates
+            // 
+            this.label_eventDates.Location = new System.Drawing.Point(8, 30);
+            this.label_eventDates.Name = "label_eventDates";
+            this.label_eventDates.Size = new System.Drawing.Size(600, 34);
+            // 
+            // flowLayoutPanel_craftables
+            // 
+            this.flowLayoutPanel_craftables.AutoScroll = true;
+            this.flowLayoutPanel_craftables.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_craftables.Location = new System.Drawing.Point(8, 70);
+            this.flowLayoutPanel_craftables.Name = "flowLayoutPanel_craftables";
+            this.flowLayoutPanel_craftables.Size = new System.Drawing.Size(350, 586);
+            this.flowLayoutPanel_craftables.WrapContents = false;
+            // 
+            // flowLayoutPanel_eventIngredients
+            // 
+            this.flowLayoutPanel_eventIngredients.AutoScroll = true;
+            this.flowLayoutPanel_eventIngredients.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_eventIngredients.Location = new System.Drawing.Point(366, 70);
+            this.flowLayoutPanel_eventIngredients.Name = "flowLayoutPanel_eventIngredients";
+            this.flowLayoutPanel_eventIngredients.Size = new System.Drawing.Size(350, 300);
+            this.flowLayoutPanel_eventIngredients.WrapContents = false;
+            // 
+            // button_solveEvent
+            // 
+            this.button_solveEvent.Location = new System.Drawing.Point(366, 378);
+            this.button_solveEvent.Name = "button_solveEvent";
+            this.button_solveEvent.Size = new System.Drawing.Size(120, 28);
+            this.button_solveEvent.Text = "Solve";
+            this.button_solveEvent.Click += new System.EventHandler(this.button_solveEvent_Click);
+            // 
+            // textBox_eventPlan
+            // 
+            this.textBox_eventPlan.Location = new System.Drawing.Point(366, 412);
+            this.textBox_eventPlan.Multiline = true;
+            this.textBox_eventPlan.Name = "textBox_eventPlan";
+            this.textBox_eventPlan.ReadOnly = true;
+            this.textBox_eventPlan.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_eventPlan.Size = new System.Drawing.Size(626, 244);
+            // 
+            // panel_boss
+            // 
+            this.panel_boss.Controls.Add(this.flowLayoutPanel_bossRecipes);
+            this.panel_boss.Controls.Add(this.flowLayoutPanel_bossOwned);
+            this.panel_boss.Controls.Add(this.button_solveBoss);
+            this.panel_boss.Controls.Add(this.label_BossCraftDays);
+            this.panel_boss.Controls.Add(this.textBox_bossPlan);
+            this.panel_boss.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_boss.Location = new System.Drawing.Point(0, 36);
+            this.panel_boss.Name = "panel_boss";
+            this.panel_boss.Size = new System.Drawing.Size(1000, 664);
+            this.panel_boss.Visible = false;
+            // 
+            // flowLayoutPanel_bossRecipes
+            // 
+            this.flowLayoutPanel_bossRecipes.AutoScroll = true;
+            this.flowLayoutPanel_bossRecipes.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_bossRecipes.Location = new System.Drawing.Point(8, 8);
+            this.flowLayoutPanel_bossRecipes.Name = "flowLayoutPanel_bossRecipes";
+            this.flowLayoutPanel_bossRecipes.Size = new System.Drawing.Size(350, 300);
+            this.flowLayoutPanel_bossRecipes.WrapContents = false;
+            // 
+            // flowLayoutPanel_bossOwned
+            // 
+            this.flowLayoutPanel_bossOwned.AutoScroll = true;
+            this.flowLayoutPanel_bossOwned.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_bossOwned.Location = new System.Drawing.Point(366, 8);
+            this.flowLayoutPanel_bossOwned.Name = "flowLayoutPanel_bossOwned";
+            this.flowLayoutPanel_bossOwned.Size = new System.Drawing.Size(350, 300);
+            this.flowLayoutPanel_bossOwned.WrapContents = false;
+            // 
+            // button_solveBoss
+            // 
+            this.button_solveBoss.Location = new System.Drawing.Point(8, 316);
+            this.button_solveBoss.Name = "button_solveBoss";
+            this.button_solveBoss.Size = new System.Drawing.Size(120, 28);
+            this.button_solveBoss.Text = "Solve";
+            this.button_solveBoss.Click += new System.EventHandler(this.button_solveBoss_Click);
+            // 
+            // label_BossCraftDays
+            // 
+            this.label_BossCraftDays.Location = new System.Drawing.Point(136, 322);
+            this.label_BossCraftDays.Name = "label_BossCraftDays";
+            this.label_BossCraftDays.Size = new System.Drawing.Size(300, 20);
+            // 
+            // textBox_bossPlan
+            // 
+            this.textBox_bossPlan.Location = new System.Drawing.Point(8, 350);
+            this.textBox_bossPlan.Multiline = true;
+            this.textBox_bossPlan.Name = "textBox_bossPlan";
+            this.textBox_bossPlan.ReadOnly = true;
+            this.textBox_bossPlan.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_bossPlan.Size = new System.Drawing.Size(984, 306);
+            // 
             // UserControl1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -404,6 +554,8 @@ namespace WindowsFormsControlLibrary1
             this.Controls.Add(this.panel_maidens);
             this.Controls.Add(this.panel_sets);
             this.Controls.Add(this.panel_maps);
+            this.Controls.Add(this.panel_event);
+            this.Controls.Add(this.panel_boss);
             this.Controls.Add(this.panel_navigation);
             this.Name = "UserControl1";
             this.Size = new System.Drawing.Size(1000, 700);
@@ -411,6 +563,10 @@ namespace WindowsFormsControlLibrary1
             this.panel_maidens.ResumeLayout(false);
             this.panel_sets.ResumeLayout(false);
             this.panel_maps.ResumeLayout(false);
+            this.panel_event.ResumeLayout(false);
+            this.panel_event.PerformLayout();
+            this.panel_boss.ResumeLayout(false);
+            this.panel_boss.PerformLayout();
             this.panel_maps.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown_vipLevel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_mapViewer)).EndInit();
@@ -457,5 +613,20 @@ namespace WindowsFormsControlLibrary1
         private System.Windows.Forms.Label label_challenge;
         private System.Windows.Forms.ListView listView_maps;
         private System.Windows.Forms.DataGridView dataGridView_mapViewer;
+        private CM_Form_Application.NavigationButton navigationButton_event;
+        private CM_Form_Application.NavigationButton navigationButton_boss;
+        private System.Windows.Forms.Panel panel_event;
+        private System.Windows.Forms.Label label_eventName;
+        private System.Windows.Forms.Label label_eventDates;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_craftables;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_eventIngredients;
+        private System.Windows.Forms.Button button_solveEvent;
+        private System.Windows.Forms.TextBox textBox_eventPlan;
+        private System.Windows.Forms.Panel panel_boss;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_bossRecipes;
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_bossOwned;
+        private System.Windows.Forms.Button button_solveBoss;
+        public System.Windows.Forms.Label label_BossCraftDays;
+        private System.Windows.Forms.TextBox textBox_bossPlan;
     }
 }

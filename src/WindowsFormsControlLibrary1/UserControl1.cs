@@ -37,6 +37,22 @@ namespace WindowsFormsControlLibrary1
             "Warrior/E", "Mage/E", "Marksman/E", "Engineer/E", "Support/E",
             "Legendary %", "Epic 1 %", "Epic 2 %", "Epic 3 %", "Rare 1 %", "Rare 2 %", "Rare 3 %", "Common 1 %", "Common 2 %", "Common 3 %"
         ];
+        public BossCraft BossCraft { get; }
+
+        /// <summary>
+        /// Ingredient counts by item: what the wanted event crafts cost, and what is owned.
+        /// </summary>
+        public readonly Dictionary<Item, int> _NewEC_needed = new(new ItemComparer());
+        public readonly Dictionary<Item, int> NewEC_owned = new(new ItemComparer());
+
+        /// <summary>
+        /// What the wanted boss recipes cost, and the owned count box of each boss ingredient.
+        /// </summary>
+        public readonly Dictionary<Item, int> BCTotalCost = new(new ItemComparer());
+        public readonly Dictionary<Item, ValueTextBox> BCMatrixOwned = new(new ItemComparer());
+
+        private readonly Dictionary<ICraftable, QuantitySelector> EventWanted = [];
+        private readonly Dictionary<CraftableIngredient, QuantitySelector> BossWanted = [];
         private readonly ListViewColumnSorter MapSorter = new();
         private readonly List<MapViewer> MapViewers = [];
 
@@ -59,6 +75,8 @@ namespace WindowsFormsControlLibrary1
             navigationButton_maidens.Tag = panel_maidens;
             navigationButton_sets.Tag = panel_sets;
             navigationButton_maps.Tag = panel_maps;
+            navigationButton_event.Tag = panel_event;
+            navigationButton_boss.Tag = panel_boss;
             GearPickers = [comboBox_head, comboBox_chest, comboBox_weapon, comboBox_shield, comboBox_boots, comboBox_accessory];
             Data = new GameData(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameData"), this);
             SkillHelper = new SkillHelper(this);
@@ -74,6 +92,8 @@ namespace WindowsFormsControlLibrary1
             string enemies = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GameData", "enemies.json"));
             foreach (var (mapId, enemyMapData) in System.Text.Json.JsonSerializer.Deserialize<Dictionary<string, EnemyMapData>>(enemies))
                 MapHelper.GetMapByMapID(mapId)?.AddEnemyMapData(enemyMapData);
+            CraftingEventHelper.Load(Data);
+            BossCraft = new BossCraft(this);
 
             // Plain items carry only the seven item stats, so the filter offers those.
             comboBox_statFilter.Items.AddRange([.. Enum.GetValues<Stat>().Where(s => s <= Stat.Dodge).Cast<object>()]);
@@ -88,6 +108,8 @@ namespace WindowsFormsControlLibrary1
             listView_maps.ListViewItemSorter = MapSorter;
             MapViewers.AddRange(MapHelper.GetCampaignMaps.Concat(MapHelper.GetMapsByCampaignID("4")).Select(s => new MapViewer(s)));
             RefreshMaps(this, EventArgs.Empty);
+            BuildEventPage();
+            BuildBossPage();
         }
 
         private void comboBox_maidens_SelectedIndexChanged(object sender, EventArgs e)
@@ -281,6 +303,101 @@ namespace WindowsFormsControlLibrary1
         {
             if (listView_maps.SelectedItems.Count > 0)
                 label_challenge.Text = ((Map)listView_maps.SelectedItems[0].Tag).ChallengeRequirementsText;
+        }
+        #endregion
+
+        #region Crafting
+        private void BuildEventPage()
+        {
+            CraftingEvent craftingEvent = CraftingEventHelper.CurrentCraftingEvent;
+            label_eventName.Text = craftingEvent.EventName;
+            button_solveEvent.Enabled = !craftingEvent.IsNull;
+            if (craftingEvent.IsNull)
+                return;
+            label_eventDates.Text = $"{craftingEvent.StartDate:g} - {craftingEvent.EndDate:g}, crafting until {craftingEvent.EndCraft:g}\nTime left: {Tools.ToString(craftingEvent.EndDate - DateTime.Now)}";
+            foreach (ICraftable craftable in craftingEvent.Craftables.OrderBy(ICraftable.GetTypeOrder))
+            {
+                QuantitySelector wanted = new() { Maximum = 999 };
+                wanted.ValueChanged += EventWanted_ValueChanged;
+                EventWanted[craftable] = wanted;
+                flowLayoutPanel_craftables.Controls.Add(CraftingRow(craftable.Image, $"{craftable.GetName()} ({craftable.CraftChance:P0})", craftable.GetToolTip(), wanted));
+            }
+            foreach (Item ingredient in craftingEvent.CraftingIngredients)
+            {
+                ValueTextBox owned = new() { Width = 60 };
+                owned.TextChanged += (sender, e) => NewEC_owned[ingredient] = owned.Value;
+                flowLayoutPanel_eventIngredients.Controls.Add(CraftingRow(null, ingredient.Name, ingredient.GetToolTip(), owned));
+            }
+        }
+
+        private void BuildBossPage()
+        {
+            foreach (CraftableIngredient recipe in BossCraft.Recipes)
+            {
+                QuantitySelector wanted = new() { Maximum = 999 };
+                wanted.ValueChanged += BossWanted_ValueChanged;
+                BossWanted[recipe] = wanted;
+                flowLayoutPanel_bossRecipes.Controls.Add(CraftingRow(recipe.Image, recipe.GetName(), recipe.GetToolTip(), wanted));
+            }
+            foreach (Item ingredient in BossCraft.CraftingIngredients)
+            {
+                ValueTextBox owned = new() { Width = 60 };
+                BCMatrixOwned[ingredient] = owned;
+                flowLayoutPanel_bossOwned.Controls.Add(CraftingRow(null, ingredient.Name, ingredient.GetToolTip(), owned));
+            }
+        }
+
+        /// <summary>
+        /// One line of a planner list: image, name with its tooltip, and the count control.
+        /// </summary>
+        private Panel CraftingRow(Image image, string text, string toolTip, Control count)
+        {
+            PictureBox picture = new() { Image = image, Location = new Point(0, 0), Size = new Size(24, 24), SizeMode = PictureBoxSizeMode.Zoom };
+            Label label = new() { Text = text, Location = new Point(28, 4), Size = new Size(230, 20) };
+            count.Location = new Point(262, 2);
+            toolTip1.SetToolTip(label, toolTip);
+            Panel row = new() { Size = new Size(330, 26) };
+            row.Controls.AddRange([picture, label, count]);
+            return row;
+        }
+
+        private static void SumCosts(Dictionary<Item, int> total, IEnumerable<(Dictionary<Item, int> Cost, int Count)> wanted)
+        {
+            total.Clear();
+            foreach (var (cost, count) in wanted)
+            {
+                foreach (var (item, amount) in cost)
+                    total[item] = (total.TryGetValue(item, out int sum) ? sum : 0) + amount * count;
+            }
+        }
+
+        private void EventWanted_ValueChanged(object sender, EventArgs e)
+        {
+            SumCosts(_NewEC_needed, EventWanted.Select(s => (s.Key.CraftingCost(), s.Value.Value)));
+        }
+
+        private void BossWanted_ValueChanged(object sender, EventArgs e)
+        {
+            SumCosts(BCTotalCost, BossWanted.Select(s => (s.Key.CraftingCost(), s.Value.Value)));
+        }
+
+        private void button_solveEvent_Click(object sender, EventArgs e)
+        {
+            Solver1 solver = new(this);
+            solver.SolveNewEC();
+            ShowPlan(textBox_eventPlan, CraftingEventHelper.CurrentCraftingEvent.CraftingList, $"Energy needed: {solver.EnergyNeeded}\tEnergy gained until the end: {solver.EnergyGained}");
+        }
+
+        private void button_solveBoss_Click(object sender, EventArgs e)
+        {
+            Solver1 solver = new(this);
+            solver.SolveBC();
+            ShowPlan(textBox_bossPlan, BossCraft.CraftingList, $"Energy needed: {solver.EnergyNeeded}");
+        }
+
+        private static void ShowPlan(TextBox plan, List<CraftingAction> actions, string energy)
+        {
+            plan.Text = string.Join(Environment.NewLine, actions.Select(s => $"{s.Name}: {s.SolutionValue:N0}").Append("").Append(energy));
         }
         #endregion
 

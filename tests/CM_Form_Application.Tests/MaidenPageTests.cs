@@ -54,7 +54,7 @@ namespace CM_Form_Application.Tests
 
             Picker("comboBox_statFilter").SelectedItem = Stat.Damage;
 
-            Assert.Equal(["Training Sword", "Vanguard Blade"], Picker("comboBox_weapon").Items.Cast<Item>().Select(s => s.Name).OrderBy(s => s));
+            Assert.Equal(["Moonblade", "Training Sword", "Vanguard Blade"], Picker("comboBox_weapon").Items.Cast<Item>().Select(s => s.Name).OrderBy(s => s));
             Assert.Equal(["Leather Vest"], Picker("comboBox_chest").Items.Cast<Item>().Select(s => s.Name));
             Assert.Empty(Picker("comboBox_head").Items);
         }

@@ -1,0 +1,83 @@
+using WindowsFormsControlLibrary1;
+
+namespace CM_Form_Application.Tests
+{
+    public class CraftingPageTests : IDisposable
+    {
+        private readonly Form host = new();
+        private readonly UserControl1 control = new();
+
+        public CraftingPageTests()
+        {
+            host.Controls.Add(control);
+            host.Show();
+        }
+
+        public void Dispose() => host.Dispose();
+
+        private T Row<T>(string list, string name) where T : Control
+        {
+            Panel row = control.Find<FlowLayoutPanel>(list).Controls.Cast<Panel>().Single(s => s.Controls.OfType<Label>().Single().Text.StartsWith(name));
+            return row.Controls.OfType<T>().Single();
+        }
+
+        private Dictionary<string, double> SolveEvent()
+        {
+            control.Find<Button>("button_solveEvent").PerformClick();
+            return CraftingEventHelper.CurrentCraftingEvent.CraftingList.ToDictionary(s => s.Name, s => s.SolutionValue);
+        }
+
+        [Fact]
+        public void EventPlanGivesTheRunsAndEnergyOfAHandCalculation()
+        {
+            control.Find<Button>("navigationButton_event").PerformClick();
+            Row<QuantitySelector>("flowLayoutPanel_craftables", "Moonblade").Value = 1;
+
+            Assert.Equal(new Dictionary<string, double> { ["Map 1 Normal"] = 3, ["Map 1 Hard"] = 0, ["Star Charm"] = 2 }, SolveEvent());
+            Assert.Contains("Energy needed: 30", control.Find<TextBox>("textBox_eventPlan").Text);
+
+            Row<ValueTextBox>("flowLayoutPanel_eventIngredients", "Moon Shell").Text = "10";
+            Row<ValueTextBox>("flowLayoutPanel_eventIngredients", "Star Charm").Text = "2";
+            Assert.All(SolveEvent().Values, s => Assert.Equal(0, s));
+            Assert.Contains("Energy needed: 0", control.Find<TextBox>("textBox_eventPlan").Text);
+        }
+
+        [Fact]
+        public void BossPlanFindsTheFewestDays()
+        {
+            control.Find<Button>("navigationButton_boss").PerformClick();
+            QuantitySelector crowns = Row<QuantitySelector>("flowLayoutPanel_bossRecipes", "Ogre Crown");
+            Button solve = control.Find<Button>("button_solveBoss");
+
+            crowns.Value = 10;
+            solve.PerformClick();
+            Assert.Equal("📅 Days required: 1", control.label_BossCraftDays.Text);
+
+            crowns.Value = 20;
+            solve.PerformClick();
+            Assert.Equal("📅 Days required: 2", control.label_BossCraftDays.Text);
+            Assert.True(control.BossCraft.CraftingList.Take(21).Sum(s => s.SolutionValue * s.Delta.Values.Sum()) >= 80);
+        }
+
+        [Fact]
+        public void CraftedIngredientIsARecipeOnlyWhenAllItsCostsAreEventIngredients()
+        {
+            CraftingEvent craftingEvent = CraftingEventHelper.CurrentCraftingEvent;
+
+            Assert.Contains("Star Charm", craftingEvent.CraftingList.Select(s => s.Name));
+            Assert.DoesNotContain("Dusk Gem", craftingEvent.CraftingList.Select(s => s.Name));
+            Assert.Contains("Dusk Gem", craftingEvent.CraftingIngredients.Select(s => s.Name));
+        }
+
+        [Fact]
+        public void VipCraftingBonusScalesTheYields()
+        {
+            control.Find<NumericUpDown>("numericUpDown_vipLevel").Value = 10;
+            control.Find<Button>("navigationButton_event").PerformClick();
+            Row<QuantitySelector>("flowLayoutPanel_craftables", "Moonblade").Value = 1;
+
+            Assert.Equal(new Dictionary<string, double> { ["Map 1 Normal"] = 2, ["Map 1 Hard"] = 0, ["Star Charm"] = 1 }, SolveEvent());
+            Assert.Contains("Energy needed: 20", control.Find<TextBox>("textBox_eventPlan").Text);
+        }
+    }
+}
