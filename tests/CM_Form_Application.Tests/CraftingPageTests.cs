@@ -2,19 +2,8 @@ using WindowsFormsControlLibrary1;
 
 namespace CM_Form_Application.Tests
 {
-    public class CraftingPageTests : IDisposable
+    public class CraftingPageTests : CalculatorPage
     {
-        private readonly Form host = new();
-        private readonly UserControl1 control = new();
-
-        public CraftingPageTests()
-        {
-            host.Controls.Add(control);
-            host.Show();
-        }
-
-        public void Dispose() => host.Dispose();
-
         private T Row<T>(string list, string name) where T : Control
         {
             Panel row = control.Find<FlowLayoutPanel>(list).Controls.Cast<Panel>().Single(s => s.Controls.OfType<Label>().Single().Text.StartsWith(name));

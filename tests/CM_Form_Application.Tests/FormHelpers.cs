@@ -1,4 +1,5 @@
 using System.Reflection;
+using WindowsFormsControlLibrary1;
 
 namespace CM_Form_Application.Tests
 {
@@ -19,5 +20,22 @@ namespace CM_Form_Application.Tests
         }
 
         public static void ClickOn(this Control control) => control.Raise("OnClick");
+    }
+
+    /// <summary>
+    /// A shown form holding the real calculator control, for the page tests.
+    /// </summary>
+    public abstract class CalculatorPage : IDisposable
+    {
+        private readonly Form host = new();
+        protected readonly UserControl1 control = new();
+
+        protected CalculatorPage()
+        {
+            host.Controls.Add(control);
+            host.Show();
+        }
+
+        public void Dispose() => host.Dispose();
     }
 }

@@ -2,19 +2,8 @@ using WindowsFormsControlLibrary1;
 
 namespace CM_Form_Application.Tests
 {
-    public class MaidenPageTests : IDisposable
+    public class MaidenPageTests : CalculatorPage
     {
-        private readonly Form host = new();
-        private readonly UserControl1 control = new();
-
-        public MaidenPageTests()
-        {
-            host.Controls.Add(control);
-            host.Show();
-        }
-
-        public void Dispose() => host.Dispose();
-
         private ComboBox Picker(string name) => control.Find<ComboBox>(name);
 
         private void Pick(string picker, string name)

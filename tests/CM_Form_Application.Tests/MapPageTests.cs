@@ -2,19 +2,8 @@ using WindowsFormsControlLibrary1;
 
 namespace CM_Form_Application.Tests
 {
-    public class MapPageTests : IDisposable
+    public class MapPageTests : CalculatorPage
     {
-        private readonly Form host = new();
-        private readonly UserControl1 control = new();
-
-        public MapPageTests()
-        {
-            host.Controls.Add(control);
-            host.Show();
-        }
-
-        public void Dispose() => host.Dispose();
-
         private string[] Row(string mapId)
         {
             ListViewItem row = control.Find<ListView>("listView_maps").Items.Cast<ListViewItem>().Single(s => ((Map)s.Tag).MapID == mapId);

@@ -2,19 +2,8 @@ using WindowsFormsControlLibrary1;
 
 namespace CM_Form_Application.Tests
 {
-    public class SetPageTests : IDisposable
+    public class SetPageTests : CalculatorPage
     {
-        private readonly Form host = new();
-        private readonly UserControl1 control = new();
-
-        public SetPageTests()
-        {
-            host.Controls.Add(control);
-            host.Show();
-        }
-
-        public void Dispose() => host.Dispose();
-
         [Fact]
         public void PickingASetShowsACardPerPieceAndTheSetStats()
         {
