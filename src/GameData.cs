@@ -33,9 +33,9 @@ namespace CM_Form_Application
             // Every row of every table points back here; dictionaries give their values as rows.
             foreach (object table in typeof(AllJsonClasses).GetProperties().Select(p => p.GetValue(DataBase)))
             {
-                foreach (object rows in table.GetType().GetProperties().Select(p => p.GetValue(table)).OfType<IEnumerable>())
+                foreach (IEnumerable rows in table.GetType().GetProperties().Select(p => p.GetValue(table)).OfType<IEnumerable>())
                 {
-                    foreach (object row in rows is IDictionary dictionary ? dictionary.Values : rows as IEnumerable)
+                    foreach (object row in rows is IDictionary dictionary ? dictionary.Values : rows)
                     {
                         row.GetType().GetField("Parent")?.SetValue(row, this);
                     }
