@@ -17,8 +17,10 @@ namespace CM_Form_Application
 
         public Form1(FormStartup formStartup)
 		{
-			// Paints the start-up form before InitializeComponent loads the calculator's data.
+			// Paints the start-up form before InitializeComponent loads the calculator's data; Mono
+			// paints its labels only when the pending paint messages run.
 			formStartup.Refresh();
+			Application.DoEvents();
 			InitializeComponent();
 			
             // Debug builds get a resizable, centred window with a minimum size so the resize

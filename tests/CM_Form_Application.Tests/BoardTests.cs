@@ -56,6 +56,31 @@ namespace CM_Form_Application.Tests
         }
 
         [Fact]
+        public void InstructionsOpensTheGuideInTheBrowser()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(dir);
+            string script = Path.Combine(dir, "browser.sh"), opened = Path.Combine(dir, "opened.txt");
+            File.WriteAllText(script, $"echo \"$1\" > {opened}\n");
+            string browser = Environment.GetEnvironmentVariable("BROWSER");
+            Environment.SetEnvironmentVariable("BROWSER", "sh " + script);
+            try
+            {
+                using Form1 form1 = StartMainWindow();
+                form1.Find<Button>("instructionsCopy").PerformClick();
+
+                for (int i = 0; i < 100 && !File.Exists(opened); i++)
+                    Thread.Sleep(100);
+                Assert.Equal("https://guide.example/utility-tool/#INSTRUCTIONS", File.ReadAllText(opened).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("BROWSER", browser);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void RarityPickerShowsItsGroup()
         {
             using Form2 form2 = new();
