@@ -113,8 +113,6 @@ namespace CM_Form_Application
         static readonly List<DBloottable> EmptyLootTable = new List<DBloottable>();
         public List<DBloottable> GetDBloottableByIdentifier(string identifier)
         {
-            // Throws if dbloottable was never assigned, because the index is only built in its
-            // setter.
             if (!_loottableByIdentifier.TryGetValue(identifier, out var value))
             {
                 return EmptyLootTable;
@@ -124,7 +122,7 @@ namespace CM_Form_Application
 
 
 
-        private Dictionary<string, List<DBloottable>> _loottableByIdentifier;
+        private Dictionary<string, List<DBloottable>> _loottableByIdentifier = new();
         private List<DBloottable> _dbloottable;
     }
 

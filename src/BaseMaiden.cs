@@ -896,7 +896,7 @@ namespace CM_Form_Application
             string skillaffect = Skill.ToString();
 
             string output = "{0}\nClass: {1}\tElement: {2}\nDPS: {3}\tHitpoints: {4}\nDef: {5}\t\tDodge: {6}\nRange: {7}\t\tSplash: {8}";
-            output = string.Format(output, Name,HeroClass,Element,DPS.ToString("N0"),Health.ToString("N0"),Defence,Dodge,Range,Splash);
+            output = string.Format(output, Name,HeroClass,Element,DPS.ToString("N0"),Health.ToString("N0"),Defence,Dodge,AttackRange,Splash);
             if (baseattackaffect!="")
                 output += "\n\nBaseAttack\n" + baseattackaffect;
             if (skillaffect != "")

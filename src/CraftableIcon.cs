@@ -68,8 +68,8 @@ namespace CM_Form_Application
             }
             // successrate is a percentage, so 75 becomes 0.75.
             m_CraftChance = Convert.ToDouble(craft.successrate) / 100;
-            // Assumes exactly one reward row; otherwise acraftReward is null and this line throws.
-            Name = $"Icon {acraftReward!.rewardid}";
+            // Without a reward row the name is "Icon " with no id.
+            Name = $"Icon {acraftReward?.rewardid}";
         }
     }
 }

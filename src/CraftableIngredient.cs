@@ -2,7 +2,7 @@ using CM_Form_Application.Properties;
 
 namespace CM_Form_Application
 {
-    public class CraftableIngredient : CraftableItem
+    public class CraftableIngredient : CraftableItem, IComparable<CraftableItem>
     {
         public CraftableIngredient(DBcraft craft) : base(craft)
         {
@@ -10,7 +10,8 @@ namespace CM_Form_Application
         }
 
         /// <summary>
-        /// Orders by ItemID descending; this hides rather than overrides the base CompareTo.
+        /// Orders by ItemID descending; the interface is implemented again so that sorting uses this
+        /// CompareTo rather than the base one.
         /// </summary>
         public int CompareTo(CraftableItem? that) => -ItemID.CompareTo(that!.ItemID);
     }

@@ -65,8 +65,8 @@ namespace CM_Form_Application
                 {
                     return database.idbhero.dbhero.Values.FirstOrDefault(x => (x.id == reward.rewardid))!;
                 }
-                // Shown for every non-hero reward row met before a hero row.
-                System.Windows.Forms.MessageBox.Show("oups maiden");
+                // Written to the console for every non-hero reward row met before a hero row.
+                System.Console.WriteLine("oups maiden");
             }
             return null!;
         }

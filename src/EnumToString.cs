@@ -11,15 +11,14 @@ namespace CM_Form_Application
         public static string DisplayName<T>(this T enumValue) where T : struct, Enum
         {
             // 🩹 Special handling for combined Flags (handles when more than one Item source is set)
-            if (typeof(T) == typeof(ItemSource))
+            if (typeof(T) == typeof(ItemSource) && !Enum.IsDefined(typeof(T), enumValue))
             {
-                // None is excluded because every value has the zero flag set; a None value
-                // therefore yields an empty string, not the unobtainable text.
+                // None is left out of a combination, so only the real sources are listed.
                 var activeFlags = Enum.GetValues<ItemSource>()
                     .Where(f => f != ItemSource.None && ((ItemSource)(object)enumValue).HasFlag(f));
 
-                // Each single flag calls back in; a single flag goes through the same branch and
-                // returns its own name.
+                // Each single flag calls back in; a single flag is a defined value, so it skips
+                // this branch and returns its own name from the switch below.
                 return string.Join(", ", activeFlags.Select(f => f.DisplayName()));
             }
 

@@ -312,9 +312,11 @@ namespace CM_Form_Application
 
 						if (cb == floatBoxes[0])
 						{
+							// A disabled first box is skipped, so the next box takes its turn.
 							if (cb.Enabled == false)
 							{
-								floatBoxes[1].Checked = true;
+								cb.Checked = false;
+								continue;
 							}
 						}
 

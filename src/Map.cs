@@ -276,9 +276,8 @@ public class Map
                     var dropChances = split[2].Split(",");
                     int startChance = Convert.ToInt32(dropChances[0]);
                     int endChance = Convert.ToInt32(dropChances[1]);
-                    // Integer division runs before the conversion, so chances 3 and 6 average to
-                    // 4, not 4.5.
-                    double avgChance = (startChance + endChance) / 2;
+                    // Chances 3 and 6 average to 4.5.
+                    double avgChance = (startChance + endChance) / 2d;
                     // One item listed in several reward entries has its chances summed.
                     if (ItemDrops.ContainsKey(item))
                     {

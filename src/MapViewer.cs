@@ -217,8 +217,8 @@ public class MapViewer
         // Cleared first because each refresh sums again rather than updating.
         Array.Clear(_dust, 0, _dust.Length);
 
-        // Reads the bonus text box directly; non-numeric text makes Convert throw.
-        double baseBonus = 1.0 + Convert.ToDouble(Map.Parent.valueTextBoxItemDropBonus.Text);
+        // Same bonus as FodderValue; text that is not a number counts as no bonus.
+        double baseBonus = 1.0 + Map.Parent.ItemDropBonus;
         var vipLevel = Map.Parent.VIPLevel;
 
         foreach (DustDropInfo drop in _dustDrops)

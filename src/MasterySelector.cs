@@ -106,6 +106,7 @@ public class MasterySelector : UserControl
         noScrollNumericUpDown2.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
         noScrollNumericUpDown2.ForeColor = Color.Black;
         noScrollNumericUpDown2.Location = new Point(59, 15);
+        noScrollNumericUpDown2.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
         noScrollNumericUpDown2.Name = "noScrollNumericUpDown2";
         noScrollNumericUpDown2.Size = new Size(42, 25);
         noScrollNumericUpDown2.TabIndex = 0;

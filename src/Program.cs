@@ -47,15 +47,16 @@ public class Program
                 writer.WriteLine("-----------------------------------------------------------------------------");
                 writer.WriteLine();
 
-                // Writes the whole inner-exception chain, outermost first. This loop sets ex to
-                // null, so if writing fails inside the loop, the handler below gets null.
-                while (ex != null)
+                // Writes the whole inner-exception chain, outermost first. The loop walks a copy,
+                // so the handler below still has ex if writing fails.
+                Exception? inner = ex;
+                while (inner != null)
                 {
-                    writer.WriteLine(ex.GetType().FullName);
-                    writer.WriteLine("Message : " + ex.Message);
-                    writer.WriteLine("StackTrace : " + ex.StackTrace);
+                    writer.WriteLine(inner.GetType().FullName);
+                    writer.WriteLine("Message : " + inner.Message);
+                    writer.WriteLine("StackTrace : " + inner.StackTrace);
 
-                    ex = ex.InnerException;
+                    inner = inner.InnerException;
                 }
             }
             catch (Exception)

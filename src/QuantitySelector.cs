@@ -154,7 +154,9 @@ namespace CM_Form_Application
             }
             if (e.KeyCode == Keys.Escape)
             {
-                // Escape leaves without applying the text; the next edit reloads it from Value.
+                // Escape leaves without applying the text: it is reset to Value first, because
+                // Leave, raised when the box is hidden or loses focus, runs EndEdit.
+                txtValue.Text = Value.ToString();
                 txtValue.Visible = false;
                 lblValue.Visible = true;
                 e.SuppressKeyPress = true;

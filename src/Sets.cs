@@ -9,7 +9,7 @@ public class SetHelper(WindowsFormsControlLibrary1.UserControl1 parent)
         itemID = itemID.Trim();
         //added online data may have white space?
 
-        DBsetitem item = Parent.Data.DataBase.idbsetitems.dbsetitems.Where(s => s.itemIds.Contains(itemID))
+        DBsetitem item = Parent.Data.DataBase.idbsetitems.dbsetitems.Where(s => s.itemIds.Split(";").Contains(itemID))
             .FirstOrDefault();
 
         return item;
@@ -126,9 +126,9 @@ public class SetItem : Item, ISet
     public readonly bool isValid = true;
     /// <summary>
     /// Entry n holds the total bonus with n+1 pieces worn, because AddValues copies the previous
-    /// entry before adding its own tier.
+    /// entry before adding its own tier. Without a set row every entry stays empty.
     /// </summary>
-    readonly Dictionary<Stat, double>[] _CachedSetBonus = new Dictionary<Stat, double>[6];
+    readonly Dictionary<Stat, double>[] _CachedSetBonus = [[], [], [], [], [], []];
     private readonly string m_Name = "";
 
     public SetItem(DBitem item) : base(item)

@@ -78,9 +78,9 @@ namespace CM_Form_Application
                 {
                     if (action.Delta.TryGetValue(item, out double dv))
                     {
-                        // Only gains are scaled by the bonus, but a negative delta is scaled too,
-                        // so a consumed ingredient also costs bonus times as much here.
-                        ct.SetCoefficient(actions[action], dv * craftingBonus);
+                        // Only gains are scaled by the bonus; a consumed ingredient costs its plain
+                        // amount.
+                        ct.SetCoefficient(actions[action], dv > 0 ? dv * craftingBonus : dv);
                     }
                 }
             }
@@ -114,7 +114,7 @@ namespace CM_Form_Application
             // 1. Smart Search: Binary Search to find the exact minimum number of days (horizon) needed
             int minHorizon = 1;
             // Beyond 365 days no schedule is tried, so a need that cannot be met within a year
-            // leaves _finalSolution null.
+            // leaves _finalSolution null, and the last plan is kept.
             int maxHorizon = 365;
             long[] _finalSolution = null;
 
@@ -134,6 +134,12 @@ namespace CM_Form_Application
                 {
                     minHorizon = currentHorizon + 1; // Not feasible. Try more days.
                 }
+            }
+
+            if (_finalSolution == null)
+            {
+                _UserControl1.label_BossCraftDays.Text = $"📅 Days required: more than {maxHorizon}";
+                return;
             }
 
             // 2. Assign the solved quantities back to the windows forms objects
@@ -228,23 +234,24 @@ namespace CM_Form_Application
                 long owned = 0;
                 if (_UserControl1.BCMatrixOwned.TryGetValue(ingredient, out ValueTextBox tb))
                 {
-                    // Owned counts are also multiplied by scaleFactor below, so they are boosted
-                    // by the bonus too.
+                    // Owned counts are scaled by 10000 only below, since the bonus applies to
+                    // gains, not to stock.
                     owned = Convert.ToInt64(tb.Value);
                 }
 
                 long needed = BCNeeded.TryGetValue(ingredient, out var n) ? n : 0;
 
                 var expr = Google.OrTools.Sat.LinearExpr.NewBuilder();
-                expr.Add(owned * scaleFactor);
+                expr.Add(owned * 10000L);
 
                 // Hook up Weekly slots dynamically based on the action's location in the lists
                 for (int i = 0; i < 21; i++)
                 {
                     if (allActions[i].Delta.TryGetValue(ingredient, out double deltaVal))
                     {
-                        // A delta that rounds to zero after scaling is left out of the equation.
-                        long scaledDelta = (long)Math.Round(deltaVal * scaleFactor);
+                        // A delta that rounds to zero after scaling is left out of the equation. Only
+                        // gains carry the bonus.
+                        long scaledDelta = (long)Math.Round(deltaVal * (deltaVal > 0 ? scaleFactor : 10000L));
                         if (scaledDelta != 0)
                         {
                             expr.AddTerm(CpWeeklyVariables[i], scaledDelta);
@@ -258,7 +265,7 @@ namespace CM_Form_Application
                     int actionIndex = 21 + i;
                     if (allActions[actionIndex].Delta.TryGetValue(ingredient, out double deltaVal))
                     {
-                        long scaledDelta = (long)Math.Round(deltaVal * scaleFactor);
+                        long scaledDelta = (long)Math.Round(deltaVal * (deltaVal > 0 ? scaleFactor : 10000L));
                         if (scaledDelta != 0)
                         {
                             expr.AddTerm(CpRecipeVariables[i], scaledDelta);

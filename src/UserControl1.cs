@@ -59,9 +59,8 @@ namespace CM_Form_Application
                 end = comma;
             }
             string SkillID = StringWithSkillID[id..end].RemoveWhiteSpace().Trim();
-            // The returned instance is the shared one from SkillList, so the Condition set next
-            // stays on it for every later caller.
-            Skill skill = SkillList.Where(s => s.ID == SkillID).Single();
+            // A copy of the one in SkillList, so each caller keeps its own Condition.
+            Skill skill = new(SkillList.Where(s => s.ID == SkillID).Single());
             skill.Condition = ParseConditionText(StringWithSkillID);
             return skill;
         }

@@ -123,7 +123,7 @@ namespace CM_Form_Application
                     // before the end is trimmed.
                     results = results + Parent.RealName("bonus",stat[0],255)+",";
                 }
-                results = results.Substring(0, results.Length - 2);
+                results = results.Substring(0, results.Length - 1);
             }
             return results;
         }
@@ -184,7 +184,7 @@ namespace CM_Form_Application
             if (stats_1 != "" && stats_2 != "")
             {
                 string[] s1 = stats_1.Split(";");
-                string[] s2 = stats_1.Split(";");
+                string[] s2 = stats_2.Split(";");
                 for (int i = 0; i < s1.Count(); i++)
                 {
                     string[] alts = s1[i].Split(",");
@@ -441,10 +441,10 @@ namespace CM_Form_Application
     {
         private List<DBmap> _dbmaps = new List<DBmap>();
         /// <summary>
-        /// Unlike the item index, this one starts null, so GetMapByID throws until dbmap has been
-        /// assigned once.
+        /// Like the item index, this one starts empty, so GetMapByID finds nothing until dbmap has
+        /// been assigned once.
         /// </summary>
-        private Dictionary<string, DBmap> _mapsByID;
+        private Dictionary<string, DBmap> _mapsByID = new();
         public List<DBmap> dbmap { 
             get => _dbmaps; set { _dbmaps = value;
                 // Map ids must be unique and non-null, or ToDictionary throws.
@@ -604,9 +604,10 @@ namespace CM_Form_Application
     {
         private List<DBreward> _dbreward = new List<DBreward>();
         /// <summary>
-        /// Built only when dbreward is assigned. Until then it is null and GetDBrewardByID throws.
+        /// Built only when dbreward is assigned. Until then it is empty and GetDBrewardByID finds
+        /// nothing.
         /// </summary>
-        private Dictionary<string, DBreward[]> _rewardsById;
+        private Dictionary<string, DBreward[]> _rewardsById = new();
         /// <summary>
         /// Changing the list in place, without assigning it again, leaves the lookup table stale.
         /// </summary>
@@ -620,13 +621,13 @@ namespace CM_Form_Application
      
         public string GetRewardByID(string rewardid)
         {
-            // SingleOrDefault throws if more than one reward shares this identifier, and that
-            // exception reaches the caller. With no match, the result is an empty string.
-            DBreward results = dbreward.Where(s => s.identifier == rewardid).SingleOrDefault();
-            if (results == null)
+            // Rows sharing this identifier, as in a bundle, are named in order and joined with ", ".
+            // With no match, the result is an empty string.
+            DBreward[] results = GetDBrewardByID(rewardid);
+            if (results.Length == 0)
                 return "";
             else
-                return results.Parent.RealName(results,true);
+                return string.Join(", ", results.Select(s => s.Parent.RealName(s,true)));
         }
         public string GetRewardByRewardString(string id)
         {

@@ -25,7 +25,7 @@ namespace WindowsFormsControlLibrary1
         /// <summary>
         /// The drop bonus as a fraction (0.25 is +25%), read from the same box as MapViewer reads.
         /// </summary>
-        public double ItemDropBonus => Convert.ToDouble(valueTextBoxItemDropBonus.Text);
+        public double ItemDropBonus => double.TryParse(valueTextBoxItemDropBonus.Text, out double bonus) ? bonus : 0;
 
         /// <summary>
         /// The columns of Map.GetMapData, in its order.

@@ -141,7 +141,9 @@ namespace CM_Form_Application.Tests
             input.Value = 0;
             boxes[0].Enabled = false;
             boxes[1].ClickOn();
-            Assert.True(boxes[1].Checked);
+            Assert.Equal([false, true, false], boxes.Select(s => s.Checked));
+            boxes[1].ClickOn();
+            Assert.Equal([false, false, true], boxes.Select(s => s.Checked));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Reflection;
 using WindowsFormsControlLibrary1;
 
 namespace CM_Form_Application.Tests
@@ -49,6 +50,31 @@ namespace CM_Form_Application.Tests
         }
 
         [Fact]
+        public void EscapeKeepsTheCountBeforeTheEdit()
+        {
+            control.Find<Button>("navigationButton_event").PerformClick();
+            QuantitySelector wanted = Row<QuantitySelector>("flowLayoutPanel_craftables", "Moonblade");
+            TextBox typed = wanted.Controls.OfType<TextBox>().Single();
+
+            wanted.Controls.OfType<Label>().Single().ClickOn();
+            typed.Text = "7";
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(typed, [new KeyEventArgs(Keys.Escape)]);
+
+            control.Find<Button>("button_solveEvent").Focus();
+
+            Assert.False(typed.Visible);
+            Assert.Equal(0, wanted.Value);
+        }
+
+        [Fact]
+        public void IconCraftWithoutARewardRowKeepsAName()
+        {
+            DBcraft craft = new() { Parent = control.Data, rewardidentifier = "ev_none", requirements = "0,3101,5", successrate = "100" };
+
+            Assert.Equal("Icon ", new CraftableIcon(craft).GetName());
+        }
+
+        [Fact]
         public void CraftedIngredientIsARecipeOnlyWhenAllItsCostsAreEventIngredients()
         {
             CraftingEvent craftingEvent = CraftingEventHelper.CurrentCraftingEvent;
@@ -67,6 +93,35 @@ namespace CM_Form_Application.Tests
 
             Assert.Equal(new Dictionary<string, double> { ["Map 1 Normal"] = 2, ["Map 1 Hard"] = 0, ["Star Charm"] = 1 }, SolveEvent());
             Assert.Contains("Energy needed: 20", control.Find<TextBox>("textBox_eventPlan").Text);
+
+            // The bonus adds to gains only: the Star Charm still costs 2 Moon Shells and 1 Sun Pearl.
+            Row<ValueTextBox>("flowLayoutPanel_eventIngredients", "Moon Shell").Text = "12";
+            Row<ValueTextBox>("flowLayoutPanel_eventIngredients", "Sun Pearl").Text = "1";
+            Assert.Equal(new Dictionary<string, double> { ["Map 1 Normal"] = 0, ["Map 1 Hard"] = 0, ["Star Charm"] = 1 }, SolveEvent());
+        }
+
+        [Fact]
+        public void VipCraftingBonusLeavesTheBossStockAsOwned()
+        {
+            control.Find<NumericUpDown>("numericUpDown_vipLevel").Value = 10;
+            control.Find<Button>("navigationButton_boss").PerformClick();
+            Row<QuantitySelector>("flowLayoutPanel_bossRecipes", "Ogre Crown").Value = 45;
+            Row<ValueTextBox>("flowLayoutPanel_bossOwned", "Ogre Tusk").Text = "30";
+
+            control.Find<Button>("button_solveBoss").PerformClick();
+
+            Assert.Equal("📅 Days required: 2", control.label_BossCraftDays.Text);
+        }
+
+        [Fact]
+        public void BossNeedBeyondAYearFindsNoPlan()
+        {
+            control.BCTotalCost[control.BossCraft.CraftingIngredients.Single(s => s.Name == "Ogre Tusk")] = 30000;
+            control.Find<Button>("navigationButton_boss").PerformClick();
+
+            control.Find<Button>("button_solveBoss").PerformClick();
+
+            Assert.Equal("📅 Days required: more than 365", control.label_BossCraftDays.Text);
         }
     }
 }

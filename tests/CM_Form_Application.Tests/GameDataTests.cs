@@ -38,6 +38,42 @@ namespace CM_Form_Application.Tests
         }
 
         [Fact]
+        public void ItemRowGivesItsStatNamesAndTotals()
+        {
+            using UserControl1 control = new();
+            DBitem sword = control.Data.DataBase.idbitem.GetItemByID("1001");
+
+            Assert.Equal(control.Data.RealName("bonus", "dmgpercent", 255), sword.StatsProvided("legendary"));
+            Assert.Equal((25.8).ToString(), sword.StatsTable("legendary")[1][1]);
+        }
+
+        [Fact]
+        public void SharedRewardIdentifierNamesEveryRow()
+        {
+            using UserControl1 control = new();
+            IDBreward rewards = control.Data.DataBase.idbreward;
+
+            Assert.Equal("1x Training Sword, 1x Ann", rewards.GetRewardByID("reward_starter"));
+            Assert.Equal("5 objectives finished: 1x Training Sword, 1x Ann\n", rewards.GetRewardByRewardString("5:reward_starter"));
+        }
+
+        [Fact]
+        public void TablesMissingFromTheDataFindNothing()
+        {
+            Assert.Empty(new IDBloottable().GetDBloottableByIdentifier("bosscamp_1_1"));
+            Assert.Empty(new IDBreward().GetDBrewardByID("reward_starter"));
+            Assert.Null(new IDBmap().GetMapByID("11"));
+        }
+
+        [Fact]
+        public void ItemSourceNamesEachSourceSet()
+        {
+            Assert.Equal("Event Gacha", ItemSource.EventGacha.DisplayName());
+            Assert.Equal("Currently unobtainable.", ItemSource.None.DisplayName());
+            Assert.Equal("Boss Crafting, Bundle", (ItemSource.BossCrafting | ItemSource.Bundle).DisplayName());
+        }
+
+        [Fact]
         public void UnknownNameIsEmpty()
         {
             using UserControl1 control = new();

@@ -58,6 +58,10 @@ namespace CM_Form_Application.Tests
             control.Find<Button>("button_resetMasteries").PerformClick();
             Assert.Equal(5, control.CurrentMaiden.CritChance, 6);
             Assert.Equal(0, control.MasterySelectors[0].Value);
+
+            // A selector that keeps its declared default Maximum allows five levels.
+            using MasterySelector fresh = new();
+            Assert.Equal(5, fresh.Maximum);
         }
 
         [Fact]

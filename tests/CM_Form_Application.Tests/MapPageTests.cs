@@ -44,6 +44,12 @@ namespace CM_Form_Application.Tests
 
             Assert.Equal(20 / 6.0, viewer.CritChanceDustE, 9);
             Assert.Equal(4 / 6.0, viewer.DodgeDustE, 9);
+
+            // Text being typed, such as an empty box, counts as no bonus.
+            control.valueTextBoxItemDropBonus.Text = "";
+            MapViewer fresh = new(viewer.Map);
+            Assert.Equal(10 / 6.0, fresh.CritChanceDustE, 9);
+            Assert.Equal(0, control.ItemDropBonus);
         }
 
         [Fact]

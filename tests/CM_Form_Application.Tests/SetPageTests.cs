@@ -34,5 +34,16 @@ namespace CM_Form_Application.Tests
             Assert.False(new SetItem(broken).isValid);
             Assert.False(new SetItemView(control.Data.DataBase.idbsetitems.dbsetitems.Single(s => s.id == "3")).isValid);
         }
+
+        [Fact]
+        public void ItemOutsideEverySetHasNoSetBonus()
+        {
+            Assert.Null(control.SetHelper.GetSetByID("200"));
+
+            SetItem plain = new(control.Data.DataBase.idbitem.GetItemByID("1001"));
+            Assert.False(plain.isValid);
+            Assert.Equal("Set: \n", plain.GetBonusAll);
+            Assert.Equal(0, plain.GetValue(2, Stat.HP));
+        }
     }
 }
