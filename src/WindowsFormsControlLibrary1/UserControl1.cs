@@ -383,14 +383,14 @@ namespace WindowsFormsControlLibrary1
 
         private void button_solveEvent_Click(object sender, EventArgs e)
         {
-            Solver1 solver = new(this);
+            CraftingSolver solver = new(this);
             solver.SolveNewEC();
             ShowPlan(textBox_eventPlan, CraftingEventHelper.CurrentCraftingEvent.CraftingList, $"Energy needed: {solver.EnergyNeeded}\tEnergy gained until the end: {solver.EnergyGained}");
         }
 
         private void button_solveBoss_Click(object sender, EventArgs e)
         {
-            Solver1 solver = new(this);
+            CraftingSolver solver = new(this);
             solver.SolveBC();
             ShowPlan(textBox_bossPlan, BossCraft.CraftingList, $"Energy needed: {solver.EnergyNeeded}");
         }

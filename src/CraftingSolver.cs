@@ -10,7 +10,7 @@ namespace CM_Form_Application
     /// Plans crafting for the current event and for boss crafting, and keeps the energy total of
     /// the last solve for EnergyNeeded.
     /// </summary>
-    public class Solver1
+    public class CraftingSolver
     {
         private int _EnergyNeeded;
         private readonly CraftingEvent _CraftingEvent;
@@ -20,10 +20,10 @@ namespace CM_Form_Application
         Dictionary<Item, long> BCNeeded;
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="Solver1"/> class.
+        /// Initializes a new instance of the <see cref="CraftingSolver"/> class.
         /// </summary>
         /// <param name="wfcl">The WFCL.</param>
-        public Solver1(WindowsFormsControlLibrary1.UserControl1 wfcl)
+        public CraftingSolver(WindowsFormsControlLibrary1.UserControl1 wfcl)
         {
             _UserControl1 = wfcl;
             // The event is taken once here, so a later change of the current event is not seen by
