@@ -259,7 +259,7 @@ namespace CM_Form_Application
         public IDBstorypage idbstorypage { get; set; } = new IDBstorypage();
         public IDBquest idbquest { get; set; } = new IDBquest();
         public IDBvip idbvip { get; set; } = new IDBvip();
-        public IDBstoryspecialgrouip idbstoryspecialgroup { get; set; } = new IDBstoryspecialgrouip();
+        public IDBstoryspecialgroup idbstoryspecialgroup { get; set; } = new IDBstoryspecialgroup();
 
         public IDBmastery idbmastery { get; set; } = new IDBmastery();
         public IDBstatscap idbstatscap { get; set; } = new IDBstatscap();

@@ -28,7 +28,7 @@ namespace CM_Form_Application
 
         protected readonly int m_MovementSpeed;
 
-        public readonly double DamageCofficient;
+        public readonly double DamageCoefficient;
         public readonly int SkillCoefficient;
         private readonly bool _IsPC;
 
@@ -131,7 +131,7 @@ namespace CM_Form_Application
                 var activeAttack = BaseAttack[-1];
 
                 double basedamage =
-                    (activeAttack.Value + Math.Pow(Level - 1, DamageCofficient / 10000.0) * activeAttack.ValuePerLevel);
+                    (activeAttack.Value + Math.Pow(Level - 1, DamageCoefficient / 10000.0) * activeAttack.ValuePerLevel);
 
                 return basedamage;
             }
@@ -406,7 +406,7 @@ namespace CM_Form_Application
         /// </summary>
         public double APS => 10.0 / (BACT + Math.Ceiling(100.0 / AttackSpeed * BACD));
 
-        public string AttackSpeedThreshholds
+        public string AttackSpeedThresholds
         {
             get
             {
@@ -520,7 +520,7 @@ namespace CM_Form_Application
             BACT = BaseAttack.CastingTime;
             m_Splash = BaseAttack.Splash;
 
-            DamageCofficient = Convert.ToInt32(hero.dmgCoefficient);
+            DamageCoefficient = Convert.ToInt32(hero.dmgCoefficient);
 
 
             // Hits per attack come from the active effect's tick count and multiply DPS.

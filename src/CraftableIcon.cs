@@ -41,13 +41,13 @@ namespace CM_Form_Application
             // Split by ';' to get individual requirements.
             // example 2,prop_a108,10;2,prop_b037,10;2,prop_c211,2;2,prop_e168,5;2,prop_e169,8
 
-            DBreward? acraftReward = craft.Parent.DataBase.idbreward
+            DBreward? craftReward = craft.Parent.DataBase.idbreward
                                                           .GetDBrewardByID(craft.rewardidentifier)
                                                           .SingleOrDefault();
-            if (acraftReward != null)
+            if (craftReward != null)
             {
                 // The image is null when no single reward row exists or no resource has that name.
-                _Image = CM_Form_Application.Properties.Resources.ResourceManager.GetObject("icon_" + acraftReward.rewardid) as Image;
+                _Image = CM_Form_Application.Properties.Resources.ResourceManager.GetObject("icon_" + craftReward.rewardid) as Image;
             }
 
             foreach (string requirement in craft.requirements.Split(";"))
@@ -69,7 +69,7 @@ namespace CM_Form_Application
             // successrate is a percentage, so 75 becomes 0.75.
             m_CraftChance = Convert.ToDouble(craft.successrate) / 100;
             // Without a reward row the name is "Icon " with no id.
-            Name = $"Icon {acraftReward?.rewardid}";
+            Name = $"Icon {craftReward?.rewardid}";
         }
     }
 }

@@ -35,13 +35,13 @@ namespace CM_Form_Application
             this.Name = craft.Parent.RealName(craft.Parent.DataBase.idbreward.GetDBrewardByID(craft.rewardidentifier).SingleOrDefault(), true);
             IDBitem items = craft.Parent.DataBase.idbitem;
 
-            DBreward? acraftReward = craft.Parent.DataBase.idbreward
+            DBreward? craftReward = craft.Parent.DataBase.idbreward
                                                           .GetDBrewardByID(craft.rewardidentifier)
                                                           .SingleOrDefault();
-            if (acraftReward != null)
+            if (craftReward != null)
             {
                 // The image stays null when no reward row exists or no resource matches.
-                _Image = CM_Form_Application.Properties.Resources.ResourceManager.GetObject("icon_" + acraftReward.rewardid) as Image;
+                _Image = CM_Form_Application.Properties.Resources.ResourceManager.GetObject("icon_" + craftReward.rewardid) as Image;
             }
             // Split by ';' to get individual requirements.
             // example 2,prop_a108,10;2,prop_b037,10;2,prop_c211,2;2,prop_e168,5;2,prop_e169,8

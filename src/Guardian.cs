@@ -9,7 +9,7 @@ namespace CM_Form_Application
     public class Guardian : BaseMaiden
     {
         public readonly Skill DefenceSkill;
-        public readonly Skill Refflect;
+        public readonly Skill Reflect;
         public int[] ShardsNeeded;
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace CM_Form_Application
             var activeAttack = BaseAttack[-1];
 
             double level_damage =
-                activeAttack.Value + Math.Pow(level - 1, DamageCofficient / 10000.0) * activeAttack.ValuePerLevel;
+                activeAttack.Value + Math.Pow(level - 1, DamageCoefficient / 10000.0) * activeAttack.ValuePerLevel;
 
             // Only romance scales the damage. No item or mastery stats enter here.
             double tmpdps = level_damage * (1 + (Romance - 1) / 10.0) * (HPA * APS);
@@ -56,8 +56,8 @@ namespace CM_Form_Application
                 dbAbilitySkill = Parent.Parent.Data.DataBase.idbability.GetAbilityByID(SkillAbility[0]);
                 if (dbAbilitySkill != null) 
                 {
-                    Refflect = parent.Parent.SkillHelper.GetSkill(dbAbilitySkill);
-                    Refflect.Owner = this;
+                    Reflect = parent.Parent.SkillHelper.GetSkill(dbAbilitySkill);
+                    Reflect.Owner = this;
                 }
                 
 

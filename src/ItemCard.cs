@@ -126,7 +126,7 @@ namespace CM_Form_Application
         public List<List<Item>> GetItemsForMaiden(Maiden hero, Stat stat)
         {
             Item[] heroItems = _GetItemsForMaiden(hero);
-            Item[] currenHeroItems = Parent.CurrentMaiden.Gear;
+            Item[] currentHeroItems = Parent.CurrentMaiden.Gear;
             List<Item> headGear = [];
             List<Item> chestGear = [];
             List<Item> weaponGear = [];
@@ -178,29 +178,29 @@ namespace CM_Form_Application
             // The worn item is added back even when it lacks the chosen stat, so the current
             // choice stays selectable. Contains compares references, because Item does not
             // override Equals.
-            if (currenHeroItems[0].Slot != ItemSlot.All && !headGear.Contains(currenHeroItems[0]))
+            if (currentHeroItems[0].Slot != ItemSlot.All && !headGear.Contains(currentHeroItems[0]))
             {
-                headGear.Add(currenHeroItems[0]);
+                headGear.Add(currentHeroItems[0]);
             }
-            if (currenHeroItems[1].Slot != ItemSlot.All && !chestGear.Contains(currenHeroItems[1]))
+            if (currentHeroItems[1].Slot != ItemSlot.All && !chestGear.Contains(currentHeroItems[1]))
             {
-                chestGear.Add(currenHeroItems[1]);
+                chestGear.Add(currentHeroItems[1]);
             }
-            if (currenHeroItems[2].Slot != ItemSlot.All && !weaponGear.Contains(currenHeroItems[2]))
+            if (currentHeroItems[2].Slot != ItemSlot.All && !weaponGear.Contains(currentHeroItems[2]))
             {
-                weaponGear.Add(currenHeroItems[2]);
+                weaponGear.Add(currentHeroItems[2]);
             }
-            if (currenHeroItems[3].Slot != ItemSlot.All && !shieldGear.Contains(currenHeroItems[3]))
+            if (currentHeroItems[3].Slot != ItemSlot.All && !shieldGear.Contains(currentHeroItems[3]))
             {
-                shieldGear.Add(currenHeroItems[3]);
+                shieldGear.Add(currentHeroItems[3]);
             }
-            if (currenHeroItems[4].Slot != ItemSlot.All && !bootGear.Contains(currenHeroItems[4]))
+            if (currentHeroItems[4].Slot != ItemSlot.All && !bootGear.Contains(currentHeroItems[4]))
             {
-                bootGear.Add(currenHeroItems[4]);
+                bootGear.Add(currentHeroItems[4]);
             }
-            if (currenHeroItems[5].Slot != ItemSlot.All && !accessoryGear.Contains(currenHeroItems[5]))
+            if (currentHeroItems[5].Slot != ItemSlot.All && !accessoryGear.Contains(currentHeroItems[5]))
             {
-                accessoryGear.Add(currenHeroItems[5]);
+                accessoryGear.Add(currentHeroItems[5]);
             }
             return [headGear, chestGear, weaponGear, shieldGear, bootGear, accessoryGear];
         }
@@ -218,13 +218,13 @@ namespace CM_Form_Application
             HashSet<string> setNames = [];
             foreach (Item item in items)
             {
-                SetItem currentVard = item as SetItem;
+                SetItem currentSetItem = item as SetItem;
                 // Stats declared from OverCapDefence onward come only from set bonuses. Plain
                 // items are skipped for them, and each set counts once by name.
-                bool skip = stat >= Stat.OverCapDefence && currentVard == null;
-                if (currentVard != null)
+                bool skip = stat >= Stat.OverCapDefence && currentSetItem == null;
+                if (currentSetItem != null)
                 {
-                    skip = skip || (stat >= Stat.OverCapDefence && setNames.Contains(currentVard.SetName));
+                    skip = skip || (stat >= Stat.OverCapDefence && setNames.Contains(currentSetItem.SetName));
                 }
                 if (skip)
                 {
@@ -232,7 +232,7 @@ namespace CM_Form_Application
                 }
                 // With showFullSetBonus the count is 6. Otherwise it is whatever
                 // SetHelper.Itemsworn returns for this item's set within items.
-                int count = showFullSetBonus ? 6 : SetHelper.Itemsworn( items, currentVard);
+                int count = showFullSetBonus ? 6 : SetHelper.Itemsworn( items, currentSetItem);
                 switch (stat)
                 {
                     case Stat.HP:
@@ -245,10 +245,10 @@ namespace CM_Form_Application
                         // Attack speed and crit chance add the item's own value and also the set
                         // bonus. The bonus is added only for the first piece of each set, tracked
                         // in setNames.
-                        if (item is ISet && !setNames.Contains(currentVard.SetName))
+                        if (item is ISet && !setNames.Contains(currentSetItem.SetName))
                         {
-                            total += currentVard.GetValue(count, Stat.AttackSpeed);
-                            setNames.Add(currentVard.SetName);
+                            total += currentSetItem.GetValue(count, Stat.AttackSpeed);
+                            setNames.Add(currentSetItem.SetName);
                         }
                         total += item.AttackSpeed;
                         break;
@@ -262,38 +262,38 @@ namespace CM_Form_Application
                         total += item.Defence;
                         break;
                     case Stat.CritChance:
-                        if (item is ISet && !setNames.Contains(currentVard.SetName))
+                        if (item is ISet && !setNames.Contains(currentSetItem.SetName))
                         {
-                            total += currentVard.GetValue(count, Stat.CritChance);
-                            setNames.Add(currentVard.SetName);
+                            total += currentSetItem.GetValue(count, Stat.CritChance);
+                            setNames.Add(currentSetItem.SetName);
                         }
                         total += item.CritChance;
                         break;
                     case Stat.OverCapDefence:
                         // The cases from here on read only the set bonus and record the set, so
                         // later pieces of the same set are skipped by the check above.
-                        total += currentVard.GetValue(count, Stat.OverCapDefence);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, Stat.OverCapDefence);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                     case Stat.OverCapCooldownreduction:
-                        total += currentVard.GetValue(count, Stat.OverCapCooldownreduction);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, Stat.OverCapCooldownreduction);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                     case Stat.HPAfterItem:
-                        total += currentVard.GetValue(count, Stat.HPAfterItem);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, Stat.HPAfterItem);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                     case Stat.MovementSpeed:
-                        total += currentVard.GetValue(count, Stat.MovementSpeed);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, Stat.MovementSpeed);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                     case Stat.RespawnReduction:
-                        total += currentVard.GetValue(count, Stat.RespawnReduction);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, Stat.RespawnReduction);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                     case Stat.CritDamage:
-                        total += currentVard.GetValue(count, Stat.CritDamage);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, Stat.CritDamage);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                     case Stat.AttackRange:
                     case Stat.BonusCoins:
@@ -305,8 +305,8 @@ namespace CM_Form_Application
                     case Stat.Lifesteal:
                     case Stat.Reflect:
                     default:
-                        total += currentVard.GetValue(count, stat);
-                        setNames.Add(currentVard.SetName);
+                        total += currentSetItem.GetValue(count, stat);
+                        setNames.Add(currentSetItem.SetName);
                         break;
                 }
 

@@ -12,7 +12,7 @@ public class Mastery
     public string Type;
     public int Tier;
     public int MaxLevel;
-    public bool MutallyExclusive;
+    public bool MutuallyExclusive;
     public int CurrentLevel;
     public string ID;
     public bool BonusStacks => m_BonusStacks;
@@ -35,7 +35,7 @@ public class Mastery
         Description = mastery.desc;
         Tier = Convert.ToInt32(mastery.tier);
         MaxLevel = Convert.ToInt32(mastery.maxLevel);
-        MutallyExclusive = Convert.ToBoolean(Convert.ToInt32(mastery.isMutuallyExclusive));
+        MutuallyExclusive = Convert.ToBoolean(Convert.ToInt32(mastery.isMutuallyExclusive));
         ID = mastery.id;
         Type = mastery.type;
         //first Level 

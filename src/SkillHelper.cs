@@ -835,7 +835,7 @@ namespace CM_Form_Application
         public string GetMaxValue(int level)
         {
             //every 10k skillpower gives currently 1 "lvl"
-            double CoEfficient = ParentSkill.IsBaseAttack && !IsSecondaryEffect ? ParentSkill.Owner.DamageCofficient : ParentSkill.IsPassiveOrTriggeredSkill ? 25000 : ParentSkill.Owner.SkillCoefficient;
+            double CoEfficient = ParentSkill.IsBaseAttack && !IsSecondaryEffect ? ParentSkill.Owner.DamageCoefficient : ParentSkill.IsPassiveOrTriggeredSkill ? 25000 : ParentSkill.Owner.SkillCoefficient;
 
             // Growth is per-level value times (level - 1) raised to coefficient / 10000: with
             // 25000 the exponent is 2.5, so level 11 adds about 316.2 times the per-level value.
@@ -900,10 +900,10 @@ namespace CM_Form_Application
             }
             if (Type == SkillType.GiveBuff)
             {
-                foreach (KeyValuePair<Stat, double> Que in StatsAffected)
+                foreach (KeyValuePair<Stat, double> StatAffected in StatsAffected)
                 {
-                    string p = Que.Value.ToString();
-                    switch (Que.Key)
+                    string p = StatAffected.Value.ToString();
+                    switch (StatAffected.Key)
                     {
                         // Speeds, range and splash radius are shown as plain numbers; all other
                         // buff stats get a percent sign.
@@ -916,7 +916,7 @@ namespace CM_Form_Application
                             p += "%";
                             break;
                     }
-                    result += $"Changes {Que.Key} for {FactionType} by {p} for {maxDuration.ToString("N1")} seconds.";
+                    result += $"Changes {StatAffected.Key} for {FactionType} by {p} for {maxDuration.ToString("N1")} seconds.";
                 }
             }
             else

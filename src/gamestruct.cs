@@ -915,7 +915,7 @@ namespace CM_Form_Application
         public string stories {  get; set; }
         public string origin {  get; set; }
     }
-    public class IDBstoryspecialgrouip
+    public class IDBstoryspecialgroup
     {
         public IList<DBstoryspecialgroup> dbstoryspecialgroups { get; set; } = new List<DBstoryspecialgroup>();
     }

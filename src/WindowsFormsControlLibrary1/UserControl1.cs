@@ -135,7 +135,7 @@ namespace WindowsFormsControlLibrary1
                 + $"EHP: {maiden.EHP:N0}\nCDR: {maiden.CDR:N1} %\nCrit Chance: {maiden.CritChance:N1} %\n"
                 + $"Attack Speed: {maiden.AttackSpeed}\tAPS: {maiden.APS:N2}\nMovement Speed: {maiden.MovementSpeed}\n"
                 + $"Respawn Time: {maiden.RespawnTime} sec.\nSkill Cooldown: {maiden.ModifiedSkillCooldown:N1} sec.\n\n"
-                + $"{maiden.AttackSpeedThreshholds}\n\nPassive\n{maiden.PassiveSkill}\n\nTrigger\n{maiden.TriggeredSkill}";
+                + $"{maiden.AttackSpeedThresholds}\n\nPassive\n{maiden.PassiveSkill}\n\nTrigger\n{maiden.TriggeredSkill}";
             textBox_maidenStats.Text = text.Replace("\n", Environment.NewLine);
             label_masteryCount.Text = $"Masteries: {maiden.MasteryCount} / {maiden.MaxMasteries}";
         }
@@ -247,7 +247,7 @@ namespace WindowsFormsControlLibrary1
                 return;
             int level = (int)numericUpDown_guardianLevel.Value;
             string text = $"DPS: {guardian.DPS(level):N0}\nHealth: {guardian.Health(level):N0}\n"
-                + $"Shards needed: {string.Join(", ", guardian.ShardsNeeded)}\n\nDefence\n{guardian.DefenceSkill}\n\nReflect\n{guardian.Refflect}";
+                + $"Shards needed: {string.Join(", ", guardian.ShardsNeeded)}\n\nDefence\n{guardian.DefenceSkill}\n\nReflect\n{guardian.Reflect}";
             textBox_guardianStats.Text = text.Replace("\n", Environment.NewLine);
         }
 
