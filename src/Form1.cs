@@ -86,23 +86,22 @@ namespace CM_Form_Application
 
 			if (e.Node.Text == "Crystal Maidens")
 			{
-                SetForm2State_0();
+                ShowSampleBoard();
             }
 			else if (e.Node.Text == "Evaluation")
 			{
-                SetForm2State_1();
+                ShowEvaluationBoard();
 			}
 			else if (e.Node.Text == "Default Setting")
 			{
-				SetForm2State_2();
+				ShowDefaultSettingBoard();
 			}
 		}
 
         /// <summary>
-        /// State 0 is the sample board. Every icon gets its normal image and the guide shows
-        /// GUIDE1.
+        /// The sample board: every icon gets its normal image and the guide shows GUIDE1.
         /// </summary>
-        public void SetForm2State_0()
+        public void ShowSampleBoard()
         {
             // A zero AutoPopDelay together with ShowAlways keeps the tip visible while hovering,
             // even when the form is inactive. A new ToolTip is created on every state change, and
@@ -117,7 +116,7 @@ namespace CM_Form_Application
 
             form2_guide1.BackgroundImage = CM_Form_Application.Properties.Resources.GUIDE1;
 
-			// The 70xx resources are fixed per control. States 1 and 2 reuse some of the same
+			// The 70xx resources are fixed per control. The other two boards reuse some of the same
 			// images on other controls, so keep the pairings consistent between the three methods.
 			element_icon_icon_7002.BackgroundImage = CM_Form_Application.Properties.Resources._7002;
 			element_icon_icon_7003.BackgroundImage = CM_Form_Application.Properties.Resources._7003;
@@ -170,10 +169,10 @@ namespace CM_Form_Application
 
         }
         /// <summary>
-        /// State 1 differs from state 2 only in the attribute-bonus row, which uses fixed 70xx
-        /// images here, and in the label text.
+        /// Differs from the default-setting board only in the attribute-bonus row, which uses fixed
+        /// 70xx images here, and in the label text.
         /// </summary>
-        public void SetForm2State_1()
+        public void ShowEvaluationBoard()
         {
             new ToolTip
             {
@@ -185,8 +184,8 @@ namespace CM_Form_Application
 
             form2_guide1.BackgroundImage = CM_Form_Application.Properties.Resources.question_button;
 
-            // In states 1 and 2 the element row uses the 70xx images that state 0 gives to
-            // element_icon_icon_7002..7008.
+            // Here and on the default-setting board the element row uses the 70xx images that the
+            // sample board gives to element_icon_icon_7002..7008.
             element_icon_fire.BackgroundImage = CM_Form_Application.Properties.Resources._7002;
 			element_icon_water.BackgroundImage = CM_Form_Application.Properties.Resources._7003;
 			element_icon_ice.BackgroundImage = CM_Form_Application.Properties.Resources._7005;
@@ -218,10 +217,10 @@ namespace CM_Form_Application
 		}
 
 		/// <summary>
-		/// State 2 swaps only the VALKYRIE and CRYSTALIZE icons to fixed images. The other
-		/// attribute icons come from the loader.
+		/// The default-setting board swaps only the VALKYRIE and CRYSTALIZE icons to fixed images.
+		/// The other attribute icons come from the loader.
 		/// </summary>
-		public void SetForm2State_2()
+		public void ShowDefaultSettingBoard()
 		{
             new ToolTip
             {

@@ -423,13 +423,13 @@ namespace CM_Form_Application
 		{
 			// The lookup goes by form Name. The hard cast throws if some other form is registered
 			// as "Form1".
-			Form1 instance1 = (Form1)Application.OpenForms["Form1"];
+			Form1 form1 = (Form1)Application.OpenForms["Form1"];
 
 			// Nodes["Evaluation"] looks the node up by Name, not Text. If no node has that Name,
 			// the indexer returns null and IsSelected throws.
-			if (instance1 != null && instance1.hierarchyTree.Nodes["Evaluation"].IsSelected)
+			if (form1 != null && form1.hierarchyTree.Nodes["Evaluation"].IsSelected)
 			{
-				instance1.AffinityGuide1();
+				form1.AffinityGuide1();
                 this.VisibilityQuestion1();
                 this.VisibilityQuestion2();
 			}
@@ -437,12 +437,12 @@ namespace CM_Form_Application
 
 		private void affinity_guide_MouseEnter(object sender, EventArgs e)
 		{
-			Form1 instance1 = (Form1)Application.OpenForms["Form1"];
+			Form1 form1 = (Form1)Application.OpenForms["Form1"];
 
-			if (instance1 != null && instance1.hierarchyTree.Nodes["Evaluation"].IsSelected)
+			if (form1 != null && form1.hierarchyTree.Nodes["Evaluation"].IsSelected)
 			{
 				// Hover shows GUIDE2, and leaving or clicking restores GUIDE1.
-				instance1.AffinityGuide2();
+				form1.AffinityGuide2();
                 this.VisibilityQuestion1();
                 this.VisibilityQuestion2();
 			}
@@ -450,11 +450,11 @@ namespace CM_Form_Application
 
 		private void affinity_guide_MouseLeave(object sender, EventArgs e)
 		{
-			Form1 instance1 = (Form1)Application.OpenForms["Form1"];
+			Form1 form1 = (Form1)Application.OpenForms["Form1"];
 
-			if (instance1 != null && instance1.hierarchyTree.Nodes["Evaluation"].IsSelected)
+			if (form1 != null && form1.hierarchyTree.Nodes["Evaluation"].IsSelected)
 			{
-				instance1.AffinityGuide1();
+				form1.AffinityGuide1();
                 this.VisibilityQuestion1();
                 this.VisibilityQuestion2();
 			}

@@ -9,19 +9,19 @@ namespace CM_Form_Application;
 public class MasterySelector : UserControl
 {
     private IContainer? components;
-    private CardPanel cardPanel29;
-    private PictureBox pictureBox192;
-    private NoScrollNumericUpDown noScrollNumericUpDown2;
+    private CardPanel cardPanel;
+    private PictureBox pictureBoxMastery;
+    private NoScrollNumericUpDown numericUpDownLevel;
 
     public MasterySelector()
     {
         InitializeComponent();
-        noScrollNumericUpDown2.ValueChanged += noScrollNumericUpDown2_ValueChanged;
-        noScrollNumericUpDown2.Enter += noScrollNumericUpDown2_Enter;
+        numericUpDownLevel.ValueChanged += numericUpDownLevel_ValueChanged;
+        numericUpDownLevel.Enter += numericUpDownLevel_Enter;
         WireClickEvents(this);
     }
 
-    private void noScrollNumericUpDown2_ValueChanged(object sender, EventArgs e)
+    private void numericUpDownLevel_ValueChanged(object sender, EventArgs e)
     {
         ValueChanged?.Invoke(this, e);
     }
@@ -48,7 +48,7 @@ public class MasterySelector : UserControl
         this.OnClick(e);
     }
 
-    private void noScrollNumericUpDown2_Enter(object sender, EventArgs e)
+    private void numericUpDownLevel_Enter(object sender, EventArgs e)
     {
         Activated?.Invoke(this, e);
     }
@@ -69,59 +69,59 @@ public class MasterySelector : UserControl
 
     private void InitializeComponent()
     {
-        cardPanel29 = new CardPanel();
-        pictureBox192 = new PictureBox();
-        noScrollNumericUpDown2 = new NoScrollNumericUpDown();
-        cardPanel29.SuspendLayout();
-        ((System.ComponentModel.ISupportInitialize)pictureBox192).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)noScrollNumericUpDown2).BeginInit();
+        cardPanel = new CardPanel();
+        pictureBoxMastery = new PictureBox();
+        numericUpDownLevel = new NoScrollNumericUpDown();
+        cardPanel.SuspendLayout();
+        ((System.ComponentModel.ISupportInitialize)pictureBoxMastery).BeginInit();
+        ((System.ComponentModel.ISupportInitialize)numericUpDownLevel).BeginInit();
         SuspendLayout();
         // 
-        // cardPanel29
+        // cardPanel
         // 
-        cardPanel29.BackColor = Color.LightSteelBlue;
-        cardPanel29.BorderColor = Color.Gold;
-        cardPanel29.Controls.Add(pictureBox192);
-        cardPanel29.Controls.Add(noScrollNumericUpDown2);
-        cardPanel29.Location = new Point(0, 0);
-        cardPanel29.Name = "cardPanel29";
-        cardPanel29.Size = new Size(110, 56);
-        cardPanel29.TabIndex = 2;
+        cardPanel.BackColor = Color.LightSteelBlue;
+        cardPanel.BorderColor = Color.Gold;
+        cardPanel.Controls.Add(pictureBoxMastery);
+        cardPanel.Controls.Add(numericUpDownLevel);
+        cardPanel.Location = new Point(0, 0);
+        cardPanel.Name = "cardPanel";
+        cardPanel.Size = new Size(110, 56);
+        cardPanel.TabIndex = 2;
         // 
-        // pictureBox192
+        // pictureBoxMastery
         // 
-        pictureBox192.BackColor = Color.MediumBlue;
-        pictureBox192.BorderStyle = BorderStyle.FixedSingle;
-        pictureBox192.Image = Properties.Resources.mastery_101;
-        pictureBox192.Location = new Point(3, 3);
-        pictureBox192.Name = "pictureBox192";
-        pictureBox192.Size = new Size(50, 50);
-        pictureBox192.SizeMode = PictureBoxSizeMode.Zoom;
-        pictureBox192.TabIndex = 1;
-        pictureBox192.TabStop = false;
+        pictureBoxMastery.BackColor = Color.MediumBlue;
+        pictureBoxMastery.BorderStyle = BorderStyle.FixedSingle;
+        pictureBoxMastery.Image = Properties.Resources.mastery_101;
+        pictureBoxMastery.Location = new Point(3, 3);
+        pictureBoxMastery.Name = "pictureBoxMastery";
+        pictureBoxMastery.Size = new Size(50, 50);
+        pictureBoxMastery.SizeMode = PictureBoxSizeMode.Zoom;
+        pictureBoxMastery.TabIndex = 1;
+        pictureBoxMastery.TabStop = false;
         // 
-        // noScrollNumericUpDown2
+        // numericUpDownLevel
         // 
-        noScrollNumericUpDown2.BackColor = Color.White;
-        noScrollNumericUpDown2.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-        noScrollNumericUpDown2.ForeColor = Color.Black;
-        noScrollNumericUpDown2.Location = new Point(59, 15);
-        noScrollNumericUpDown2.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
-        noScrollNumericUpDown2.Name = "noScrollNumericUpDown2";
-        noScrollNumericUpDown2.Size = new Size(42, 25);
-        noScrollNumericUpDown2.TabIndex = 0;
-        noScrollNumericUpDown2.TextAlign = HorizontalAlignment.Center;
+        numericUpDownLevel.BackColor = Color.White;
+        numericUpDownLevel.Font = new Font("Segoe UI", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+        numericUpDownLevel.ForeColor = Color.Black;
+        numericUpDownLevel.Location = new Point(59, 15);
+        numericUpDownLevel.Maximum = new decimal(new int[] { 5, 0, 0, 0 });
+        numericUpDownLevel.Name = "numericUpDownLevel";
+        numericUpDownLevel.Size = new Size(42, 25);
+        numericUpDownLevel.TabIndex = 0;
+        numericUpDownLevel.TextAlign = HorizontalAlignment.Center;
         // 
         // MasterySelector
         // 
         AutoScaleDimensions = new SizeF(7F, 15F);
         AutoScaleMode = AutoScaleMode.Font;
-        Controls.Add(cardPanel29);
+        Controls.Add(cardPanel);
         Name = "MasterySelector";
         Size = new Size(110, 56);
-        cardPanel29.ResumeLayout(false);
-        ((System.ComponentModel.ISupportInitialize)pictureBox192).EndInit();
-        ((System.ComponentModel.ISupportInitialize)noScrollNumericUpDown2).EndInit();
+        cardPanel.ResumeLayout(false);
+        ((System.ComponentModel.ISupportInitialize)pictureBoxMastery).EndInit();
+        ((System.ComponentModel.ISupportInitialize)numericUpDownLevel).EndInit();
         ResumeLayout(false);
     }
 
@@ -131,11 +131,11 @@ public class MasterySelector : UserControl
     [DefaultValue(typeof(Color), "Gold")]
     public Color BorderColor
     {
-        get => cardPanel29.BorderColor;
+        get => cardPanel.BorderColor;
         set
         {
-            cardPanel29.BorderColor = value;
-            cardPanel29.Invalidate();
+            cardPanel.BorderColor = value;
+            cardPanel.Invalidate();
         }
     }
 
@@ -144,8 +144,8 @@ public class MasterySelector : UserControl
     [DefaultValue(null)]
     public Image? Image
     {
-        get => pictureBox192.Image;
-        set => pictureBox192.Image = value;
+        get => pictureBoxMastery.Image;
+        set => pictureBoxMastery.Image = value;
     }
 
     [Browsable(true)]
@@ -153,7 +153,7 @@ public class MasterySelector : UserControl
     [DefaultValue(null)]
     public int Value
     {
-        get => (int)noScrollNumericUpDown2.Value;
+        get => (int)numericUpDownLevel.Value;
         set
         {
             // Clamps to Minimum and Maximum first, because NumericUpDown throws
@@ -161,7 +161,7 @@ public class MasterySelector : UserControl
             // ValueChanged.
             value = Math.Max(Minimum, value);
             value = Math.Min(Maximum, value);
-            noScrollNumericUpDown2.Value = value;
+            numericUpDownLevel.Value = value;
             Invalidate();
         }
     }
@@ -171,8 +171,8 @@ public class MasterySelector : UserControl
     [DefaultValue(0)]
     public int Minimum
     {
-        get => ((int)noScrollNumericUpDown2.Minimum);
-        set => noScrollNumericUpDown2.Minimum = value;
+        get => ((int)numericUpDownLevel.Minimum);
+        set => numericUpDownLevel.Minimum = value;
     }
 
     [Browsable(true)]
@@ -180,8 +180,8 @@ public class MasterySelector : UserControl
     [DefaultValue(5)]
     public int Maximum
     {
-        get => (int)noScrollNumericUpDown2.Maximum;
-        set => noScrollNumericUpDown2.Maximum = value;
+        get => (int)numericUpDownLevel.Maximum;
+        set => numericUpDownLevel.Maximum = value;
     }
 
     /// <summary>
@@ -191,8 +191,8 @@ public class MasterySelector : UserControl
     public void SetToolTip(ToolTip tooltip, string text)
     {
         tooltip.SetToolTip(this, text);
-        tooltip.SetToolTip(cardPanel29, text);
-        tooltip.SetToolTip(pictureBox192, text);
-        tooltip.SetToolTip(noScrollNumericUpDown2, text);
+        tooltip.SetToolTip(cardPanel, text);
+        tooltip.SetToolTip(pictureBoxMastery, text);
+        tooltip.SetToolTip(numericUpDownLevel, text);
     }
 }
