@@ -81,9 +81,8 @@ namespace CM_Form_Application
                                                            .Where(s => s.campaigngroupid == campaigngroup.id)
                                                            .ToArray())
                 {
-                    string rewareidentifier = (string)craft.rewardidentifier;
                     // A craft with several reward rows adds one craftable per row.
-                    foreach (DBreward craftReward in craft.Parent.DataBase.idbreward.GetDBrewardByID(rewareidentifier).ToList())
+                    foreach (DBreward craftReward in craft.Parent.DataBase.idbreward.GetDBrewardByID(craft.rewardidentifier).ToList())
                     {
                         switch (craftReward.type)
                         {

@@ -111,7 +111,7 @@ namespace CM_Form_Application
             _BossCraft = _UserControl1.BossCraft;
             BCNeeded = _UserControl1.BCTotalCost.ToDictionary(s => s.Key, s => (long)s.Value, new ItemComparer());
 
-            // 1. Smart Search: Binary Search to find the exact minimum number of days (horizon) needed
+            // Binary search for the exact minimum number of days (horizon) needed
             int minHorizon = 1;
             // Beyond 365 days no schedule is tried, so a need that cannot be met within a year
             // leaves _finalSolution null, and the last plan is kept.
@@ -142,7 +142,7 @@ namespace CM_Form_Application
                 return;
             }
 
-            // 2. Assign the solved quantities back to the windows forms objects
+            // Assign the solved quantities back to the windows forms objects
             var allActions = _BossCraft.CraftingList.ToArray();
             for (int i = 0; i < allActions.Length; i++)
             {
@@ -189,7 +189,7 @@ namespace CM_Form_Application
                 weeklyAvailability[dayOfWeek] += 10; // Limit per day for any singular weekly slot
             }
 
-            // 3. Define Variables with exact day offsets embedded in names
+            // Define Variables with exact day offsets embedded in names
             IntVar[] CpWeeklyVariables = new IntVar[21];
 
             // The recipe upper bound is at least 1000 and otherwise the total needed count, which
@@ -212,7 +212,7 @@ namespace CM_Form_Application
                 CpRecipeVariables[i] = model.NewIntVar(0, absoluteMaxRange, $"Recipe_{i}");
             }
 
-            // 4. Hard-Coded Weekly Availability Constraints
+            // Hard-Coded Weekly Availability Constraints
             for (int targetDay = 0; targetDay < 7; targetDay++)
             {
                 var dailySum = Google.OrTools.Sat.LinearExpr.NewBuilder();
@@ -225,7 +225,7 @@ namespace CM_Form_Application
                 model.Add(dailySum <= weeklyAvailability[targetDay]);
             }
 
-            // 5. Scale-Aligned Ingredient Equations
+            // Scale-Aligned Ingredient Equations
             // Multiply coefficients and multipliers by 10,000 to eliminate lethal rounding drift
             long scaleFactor = (long)Math.Round((1.0 + GameData.DataBaseVIP.CraftingIngredientBonus(_UserControl1.VIPLevel)) * 10000.0);
 
@@ -278,7 +278,7 @@ namespace CM_Form_Application
                 model.Add(expr >= (needed * 10000L));
             }
 
-            // 6. Solve with strict multithreading
+            // Solve with strict multithreading
             CpSolver solver = new CpSolver
             {
                 StringParameters = "num_search_workers:8,max_time_in_seconds:5"

@@ -279,13 +279,11 @@ namespace CM_Form_Application
             {
                 if (isAnyCb)
                 {
-					SoundPlayer playerOff = new SoundPlayer(@"Assets/toggleoff.wav");
-					playerOff.Play();
+					new SoundPlayer(@"Assets/toggleoff.wav").Play();
                 }
                 else if (!isAnyCb)
                 {
-					SoundPlayer playerOn = new SoundPlayer(@"Assets/toggleon.wav");
-					playerOn.Play();
+					new SoundPlayer(@"Assets/toggleon.wav").Play();
                 }
 
 				// The loop stops at the first unchecked box and checks it, so each checked box
@@ -342,13 +340,11 @@ namespace CM_Form_Application
             // has just been turned on.
             if(valkyrieAbilitySelection.Checked)
             {
-                SoundPlayer player = new SoundPlayer(@"Assets/toggleon.wav");
-                player.Play();
+                new SoundPlayer(@"Assets/toggleon.wav").Play();
 			}
             else
             {
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleoff.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleoff.wav").Play();
 			}
         }
 
@@ -356,13 +352,11 @@ namespace CM_Form_Application
 		{
 			if (crystalizeAbilitySelection.Checked)
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleon.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleon.wav").Play();
 			}
 			else
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleoff.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleoff.wav").Play();
 			}
 		}
 
@@ -370,52 +364,44 @@ namespace CM_Form_Application
 		{
 			if (angelicAbilitySelection.Checked)
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleon.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleon.wav").Play();
 			}
 			else
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleoff.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleoff.wav").Play();
 			}
 		}
 		private void IncludeTimekeeperToggle_Click(object sender, EventArgs e)
 		{
 			if (timekeeperAbilitySelection.Checked)
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleon.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleon.wav").Play();
 			}
 			else
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleoff.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleoff.wav").Play();
 			}
 		}
 		private void IncludeCosmicToggle_Click(object sender, EventArgs e)
 		{
 			if (cosmicAbilitySelection.Checked)
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleon.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleon.wav").Play();
 			}
 			else
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleoff.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleoff.wav").Play();
 			}
         }
 		private void IncludePrimaevalToggle_Click(object sender, EventArgs e)
 		{
 			if (primaevalAbilitySelection.Checked)
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleon.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleon.wav").Play();
 			}
 			else
 			{
-				SoundPlayer player = new SoundPlayer(@"Assets/toggleoff.wav");
-				player.Play();
+				new SoundPlayer(@"Assets/toggleoff.wav").Play();
 			}
         }
 

@@ -15,37 +15,37 @@ public class MapViewer
     /// Energy is zero for crafting-derived maps, which makes every per-energy ratio infinite or
     /// NaN.
     /// </summary>
-    public double TotalEnemiesE => (double)TotalEnemies / Energy;
+    public double TotalEnemiesE => TotalEnemies / Energy;
     public int Fire { get; init; }
-    public double FireE => (double)Fire / Energy;
+    public double FireE => Fire / Energy;
     public int Water { get; init; }
-    public double WaterE => (double)Water / Energy;
+    public double WaterE => Water / Energy;
     public int Nature { get; init; }
-    public double NatureE => (double)Nature / Energy;
+    public double NatureE => Nature / Energy;
     public int Celestial { get; init; }
-    public double CelestialE => (double)Celestial / Energy;
+    public double CelestialE => Celestial / Energy;
     public int Light { get; init; }
-    public double LightE => (double)Light / Energy;
+    public double LightE => Light / Energy;
     public int Abyssal { get; init; }
-    public double AbyssalE => (double)Abyssal / Energy;
+    public double AbyssalE => Abyssal / Energy;
     public int Dark { get; init; }
-    public double DarkE => (double)Dark / Energy;
+    public double DarkE => Dark / Energy;
     public int Engineer { get; init; }
-    public double EngineerE => (double)Engineer / Energy;
+    public double EngineerE => Engineer / Energy;
     public int Mage { get; init; }
-    public double MageE => (double)Mage / Energy;
+    public double MageE => Mage / Energy;
     public int Marksman { get; init; }
-    public double MarksmanE => (double)Marksman / Energy;
+    public double MarksmanE => Marksman / Energy;
     public int Support { get; init; }
-    public double SupportE => (double)Support / Energy;
+    public double SupportE => Support / Energy;
     public int Warrior { get; set; }
-    public double WarriorE => (double)Warrior / Energy;
+    public double WarriorE => Warrior / Energy;
     public int PlayerXP { get; init; }
-    public double PlayerXPE => (double)PlayerXP / Energy;
+    public double PlayerXPE => PlayerXP / Energy;
     public int MaidenXP { get; init; }
-    public double MaidenXPE => (double)MaidenXP / Energy;
+    public double MaidenXPE => MaidenXP / Energy;
     public double Coins => Map.Coins;
-    public double CoinsE => (double)Coins / Energy;
+    public double CoinsE => Coins / Energy;
     /// <summary>
     /// Same scaling as Map.GetMapData, but not divided by energy; FodderValue / Energy matches the
     /// map's column.

@@ -835,7 +835,7 @@ namespace CM_Form_Application
         public string GetMaxValue(int level)
         {
             //every 10k skillpower gives currently 1 "lvl"
-            double CoEfficient = ParentSkill.IsBaseAttack && !IsSecondaryEffect ? ParentSkill.Owner.DamageCoefficient : ParentSkill.IsPassiveOrTriggeredSkill ? 25000 : ParentSkill.Owner.SkillCoefficient;
+            double CoEfficient = ParentSkill.IsBaseAttack && !IsSecondaryEffect ? ParentSkill.Owner.DamageCoefficient : ParentSkill.IsPassiveOrTriggeredSkill ? BaseMaiden.PassiveCoefficient : ParentSkill.Owner.SkillCoefficient;
 
             // Growth is per-level value times (level - 1) raised to coefficient / 10000: with
             // 25000 the exponent is 2.5, so level 11 adds about 316.2 times the per-level value.

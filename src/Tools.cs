@@ -88,8 +88,7 @@ namespace CM_Form_Application
 
         public static string RemoveWhiteSpace(this string s)
         {
-            s = Regex.Replace(s, @"\r\n?|\n|\t", "");
-            return s;
+            return Regex.Replace(s, @"\r\n?|\n|\t", "");
         }
         public static double AdjustValueToStat(Stat stat, string value)
         {
