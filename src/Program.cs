@@ -17,12 +17,12 @@ public class Program
             // so it is never shown while the main form is open.
             formStartup.label_Version.Text = Application.ProductVersion;
             formStartup.Show();
-            Form1 uilink = new(formStartup);
+            Form1 mainForm = new(formStartup);
             formStartup.Dispose();
-            Application.Run(uilink);
+            Application.Run(mainForm);
             // Drops the data reference and runs a full collection, with finalizers, once the main
             // form has closed.
-            uilink.userControl11.Data = null;
+            mainForm.userControl11.Data = null;
             GC.Collect();
             GC.WaitForPendingFinalizers();
             GC.Collect();
