@@ -10,7 +10,7 @@ namespace CM_Form_Application
         /// </summary>
         public static string DisplayName<T>(this T enumValue) where T : struct, Enum
         {
-            // 🩹 Special handling for combined Flags (handles when more than one Item source is set)
+            // Special handling for combined Flags (handles when more than one Item source is set)
             if (typeof(T) == typeof(ItemSource) && !Enum.IsDefined(typeof(T), enumValue))
             {
                 // None is left out of a combination, so only the real sources are listed.

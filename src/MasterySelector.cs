@@ -39,7 +39,7 @@ public class MasterySelector : UserControl
         foreach (Control child in parent.Controls)
         {
             child.Click += Child_Click;
-            WireClickEvents(child); // 🔁 recursive
+            WireClickEvents(child);
         }
     }
 
